@@ -1,0 +1,16 @@
+namespace EasyControl
+{
+partial class frmConfigData : System.Windows.Forms.Form
+{
+private System.ComponentModel.Container components;
+
+// Designer support functions
+private void btm()
+{
+if (components != null)
+{
+components.Dispose();
+}
+}
+}
+}
