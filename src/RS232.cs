@@ -4,6 +4,8 @@ using System.IO.Ports;
 using System.Media;
 using System.Security.Policy;
 
+namespace EasyControl {
+
 
 public partial class RS232 : Form
 {
@@ -1698,4 +1700,5 @@ public partial class RS232 : Form
 		}
 	}
 
+}
 }

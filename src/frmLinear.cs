@@ -16,7 +16,7 @@ namespace EasyControl
         private bool fileOpened = false;
         private string folderName;
 
-        public frmDBase _frmDBase;
+        public frmADT _frmDBase;
 
         private GroupBox grpLinear;
         private Button btnShowValues;

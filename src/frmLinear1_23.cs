@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Advantage.Data.Provider;
 using System.Transactions;
-using Microsoft.Reporting.WinForms;
 
 #pragma warning disable 108
 

@@ -1,0 +1,284 @@
+using System;
+using System.Globalization;
+using System.Text;
+using System.Windows.Forms;
+
+namespace EasyControl {
+
+/// <summary>
+/// The half of RS232 that talks to the device. Where the declarations leave a detail open, this
+/// half chooses the plainest rule:
+/// - A frame is RxBufLen (18) bytes: SYN, STX, LEN, SRC, DST, CMD_BYTE0 (high byte of the
+///   command), CMD_BYTE1 (low byte), DATA_BYTE0..8, ACCESS, CRC. LEN holds the frame length, 18.
+/// - The CRC starts at 0x49 and is XORed with each of the TxBufLen bytes before CRC_BYTE.
+/// - Numbers travel as ASCII text with a '.' decimal point, texts as ASCII, modes as one byte in
+///   DATA_BYTE0. A GET is answered with the same command code and the value in the data bytes;
+///   a SET, mode, echo or store command is answered with its own code.
+/// </summary>
+public class TxFrame
+{
+	public byte[] bytes = new byte[RS232.RxBufLen];
+}
+
+public partial class RS232
+{
+	private static byte[] RxBuffer = new byte[RxBufLen];
+	private static string RxString = "";
+
+	public static void initTxBuffer()
+	{
+		pTxBuffer = new TxFrame();
+		pTxBuffer.bytes[SYN_BYTE] = (byte)SYN;
+		pTxBuffer.bytes[STX_BYTE] = (byte)STX;
+		pTxBuffer.bytes[LEN_BYTE] = (byte)RxBufLen;
+		pTxBuffer.bytes[SRC_BYTE] = (byte)PC_ID;
+		pTxBuffer.bytes[DST_BYTE] = (byte)microC_ID;
+	}
+
+	/// <summary>
+	/// index is the offset in the frame, so 7 is DATA_BYTE0.
+	/// </summary>
+	public static void setTxBuffer(byte value, int index)
+	{
+		pTxBuffer.bytes[index] = value;
+	}
+
+	public static byte calcCrc(byte[] frame)
+	{
+		byte value = (byte)crc;
+		for (int i = 0; i < TxBufLen; i++)
+		{
+			value ^= frame[i];
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// Sends the frame in pTxBuffer. A non-empty data string goes into the data bytes from
+	/// DATA_BYTE0; otherwise the bytes set through setTxBuffer are sent. The data bytes are
+	/// cleared afterwards, so every frame starts empty. Nothing is sent while the port is closed.
+	/// </summary>
+	public static void send_data(uint command, string data)
+	{
+		if (serialPort == null || !serialPort.IsOpen)
+		{
+			return;
+		}
+		byte[] frame = pTxBuffer.bytes;
+		frame[CMD_BYTE0] = (byte)(command >> 8);
+		frame[CMD_BYTE1] = (byte)command;
+		for (int i = 0; i < data.Length && DATA_BYTE0 + i <= DATA_BYTE8; i++)
+		{
+			frame[DATA_BYTE0 + i] = (byte)data[i];
+		}
+		frame[CRC_BYTE] = calcCrc(frame);
+		serialPort.Write(frame, 0, RxBufLen);
+		TxString = BitConverter.ToString(frame);
+		Array.Clear(frame, DATA_BYTE0, ACCESS_BYTE - DATA_BYTE0);
+		if (command == COM_MODE_SET)
+		{
+			myTimer.Start();
+		}
+		myCommTimer.Start();
+		if (deviceAliveTimer.Enabled)
+		{
+			deviceAliveTimer.Stop();
+			deviceAliveTimer.Start();
+		}
+	}
+
+	public static void send_data(int command, string data)
+	{
+		send_data((uint)command, data);
+	}
+
+	public static void send_COM_MODE_SET()
+	{
+		send_data(COM_MODE_SET, "");
+	}
+
+	public static void send_COM_MODE_SET_1()
+	{
+		send_data(COM_MODE_SET_1, "");
+	}
+
+	/// <summary>
+	/// Records the request in cmd and sends it with no data.
+	/// </summary>
+	private static void request(int command)
+	{
+		cmd = command;
+		send_data(command, "");
+	}
+
+	public static string getRxBuffer()
+	{
+		return RxString;
+	}
+
+	/// <summary>
+	/// Takes one received byte. RxState 0 waits for SYN, 1 for STX, 2 collects the rest of the
+	/// frame up to RxLen bytes, which the length byte sets.
+	/// </summary>
+	public static void receive_data(sbyte data)
+	{
+		byte b = (byte)data;
+		if (RxState == 0)
+		{
+			if (data == SYN)
+			{
+				RxBuffer[0] = b;
+				RxPtr = 1;
+				RxState = 1;
+			}
+			return;
+		}
+		if (RxState == 1)
+		{
+			if (data == STX)
+			{
+				RxBuffer[RxPtr++] = b;
+				RxState = 2;
+			}
+			else
+			{
+				resetRx();
+			}
+			return;
+		}
+		RxBuffer[RxPtr++] = b;
+		if (RxPtr == LEN_BYTE + 1)
+		{
+			RxLen = b;
+			if (RxLen != RxBufLen)
+			{
+				resetRx();
+				return;
+			}
+		}
+		if (RxPtr == RxLen)
+		{
+			resetRx();
+			if (calcCrc(RxBuffer) == RxBuffer[CRC_BYTE])
+			{
+				RxString = BitConverter.ToString(RxBuffer);
+				answer((RxBuffer[CMD_BYTE0] << 8) | RxBuffer[CMD_BYTE1]);
+			}
+		}
+	}
+
+	private static void resetRx()
+	{
+		RxState = 0;
+		RxPtr = 0;
+		RxLen = 10;
+	}
+
+	/// <summary>
+	/// Under Mono DataReceived never fires, so this 5 ms poll hands the queued bytes over.
+	/// </summary>
+	public static void CommTimerEventProcessor(Object c, EventArgs e)
+	{
+		if (serialPort == null || !serialPort.IsOpen)
+		{
+			myCommTimer.Stop();
+			deviceAliveTimer.Stop();
+			myTimer.Stop();
+			return;
+		}
+		try
+		{
+			while (serialPort.IsOpen && serialPort.BytesToRead > 0)
+			{
+				receive_data((sbyte)serialPort.ReadByte());
+			}
+		}
+		catch (Exception)
+		{
+		}
+	}
+
+	/// <summary>
+	/// The data bytes of the last frame as text, without trailing NULs and spaces.
+	/// </summary>
+	private static string frameText()
+	{
+		return Encoding.ASCII.GetString(RxBuffer, DATA_BYTE0, ACCESS_BYTE - DATA_BYTE0).TrimEnd('\0', ' ');
+	}
+
+	private static decimal frameNumber()
+	{
+		decimal value;
+		decimal.TryParse(frameText().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out value);
+		return value;
+	}
+
+	private static byte frameByte()
+	{
+		return RxBuffer[DATA_BYTE0];
+	}
+
+	/// <summary>
+	/// Puts a number into a NumericUpDown, kept inside its range.
+	/// </summary>
+	private static void setNum(NumericUpDown num, decimal value)
+	{
+		if (num != null)
+		{
+			num.Value = Math.Max(num.Minimum, Math.Min(num.Maximum, value));
+		}
+	}
+
+	/// <summary>
+	/// Selects a combo box entry by index, kept inside its items.
+	/// </summary>
+	private static void setCmb(ComboBox cmb, int index)
+	{
+		if (cmb != null && index < cmb.Items.Count)
+		{
+			cmb.SelectedIndex = index;
+		}
+	}
+
+	/// <summary>
+	/// Handles one good frame by its command code. The answer to a mode command sends the
+	/// request named by cmd; each answer fills the control its dialog handed over and goes on to
+	/// that dialog's next request.
+	/// </summary>
+	private static void answer(int command)
+	{
+		myTimer.Stop();
+		if (command == COM_MODE_SET || command == COM_MODE_SET_1)
+		{
+			request(cmd);
+		}
+		else if (command == IDENT)
+		{
+			lblDevice.Text = frameText();
+			request(VERSION);
+		}
+		else if (command == VERSION)
+		{
+			wt_sw_version = frameByte();
+			lblVersion.Text = wt_sw_version.ToString("X2");
+			request(SERIAL_GET);
+		}
+		else if (command == SERIAL_GET)
+		{
+			lblSerial.Text = frameText();
+			request(DEVICE_TYPE_GET);
+		}
+		else if (command == DEVICE_TYPE_GET)
+		{
+			DeviceType = frameByte();
+			deviceAliveTimer.Start();
+		}
+		else if (command == GET_FREQ_SINGLE || command == GET_FREQ_SINGLE_OLD)
+		{
+			freq_value_float = (float)frameNumber();
+			txtFreqSingle.Text = freq_value_float.ToString();
+		}
+	}
+}
+
+}

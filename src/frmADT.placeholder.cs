@@ -1,0 +1,1 @@
+namespace EasyControl { public class frmADT : System.Windows.Forms.Form { } }

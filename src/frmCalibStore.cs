@@ -1,0 +1,11 @@
+namespace EasyControl
+{
+    using System.Windows.Forms;
+
+    // Placeholder: filled by its own issue.
+    public class frmCalibStore : Form
+    {
+        public void resetProgressBarValue() { }
+        public void setBtnCancelText(string st) { }
+    }
+}

@@ -1,0 +1,10 @@
+namespace EasyControl
+{
+    using System.Windows.Forms;
+
+    // Placeholder: filled by its own issue.
+    public class frmMeasure : Form
+    {
+        public Timer graphTimer = new Timer();
+    }
+}

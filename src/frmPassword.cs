@@ -1,0 +1,10 @@
+namespace EasyControl
+{
+    using System.Windows.Forms;
+
+    // Placeholder: filled by its own issue.
+    public class frmPassword : Form
+    {
+        public void setTxtPassword(string password) { }
+    }
+}
