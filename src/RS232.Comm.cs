@@ -67,6 +67,10 @@ public partial class RS232
 		byte[] frame = pTxBuffer.bytes;
 		frame[CMD_BYTE0] = (byte)(command >> 8);
 		frame[CMD_BYTE1] = (byte)command;
+		if (data == "")
+		{
+			data = storeValue((int)command) ?? "";
+		}
 		for (int i = 0; i < data.Length && DATA_BYTE0 + i <= DATA_BYTE8; i++)
 		{
 			frame[DATA_BYTE0 + i] = (byte)data[i];
@@ -278,6 +282,199 @@ public partial class RS232
 			freq_value_float = (float)frameNumber();
 			txtFreqSingle.Text = freq_value_float.ToString();
 		}
+		else if (command == KFACTOR_FLOWDIM_GET)
+		{
+			setNum(numKFactor, frameNumber(8));
+			setNum(numSetupKFactor, frameNumber(8));
+			setCmb(cmbFlowDim, RxBuffer[DATA_BYTE8]);
+			txtSetupFlowDim.Text = lblCalibFlow_On_20mA.Text = lblFullScaleFlowDim.Text = lblDividerDim.Text = cmbFlowDim.Text;
+			request(FREQ_CUT_GET);
+		}
+		else if (command == FREQ_CUT_GET)
+		{
+			setNum(numFreqCut, frameNumber());
+			setNum(numSetupFreqCut, frameNumber());
+			if (flagSetupMask == 1)
+			{
+				request(SPEC_GRAV_GET);
+			}
+		}
+		else if (command == SPEC_GRAV_GET)
+		{
+			setNum(numSpecGrav, frameNumber());
+			request(SPEC_GRAV_DIM_GET);
+		}
+		else if (command == SPEC_GRAV_DIM_GET)
+		{
+			setCmb(cmbSpecGravDim, frameByte());
+			request(TEMP_DIM_GET);
+		}
+		else if (command == TEMP_DIM_GET)
+		{
+			setCmb(cmbTempDim, frameByte());
+			request(TEMP_FILTER_GET);
+		}
+		else if (command == TEMP_FILTER_GET)
+		{
+			setNum(numTempFilter, frameByte());
+			request(TIME_FILTER_GET);
+		}
+		else if (command == TIME_FILTER_GET)
+		{
+			setNum(numFilter, frameByte());
+			request(OMODE_GET);
+		}
+		else if (command == GET_VALUES)
+		{
+			request(OMODE_GET);
+		}
+		else if (command == OMODE_GET)
+		{
+			int mode = frameByte();
+			// Modes 0 to 2 are the indexes 0 to 2, the switch modes 3 and 4 select Switch (2), and
+			// 5 and 6 the indexes 3 and 4, as the confirm handlers map them the other way.
+			setCmb(wt_sw_version == 0x12 ? cmbDigitalModeWT : cmbMode, mode < 3 ? mode : mode < 5 ? 2 : mode - 2);
+			if (mode == SWITCH_NC || mode == SWITCH_NO)
+			{
+				setCmb(wt_sw_version == 0x12 ? cmbSwitchModeWT : cmbSwitchModeRENRORIX, mode - SWITCH_NC);
+			}
+			request(AN_MODE_GET);
+		}
+		else if (command == AN_MODE_GET)
+		{
+			setCmb(wt_sw_version == 0x12 ? cmbAnalogModeWT : cmbAnalogMode, frameByte());
+			request(wt_sw_version == 0x12 ? INPUT_FREQ_ON_20mA_GET : ANALOG_END_GET);
+		}
+		else if (command == ANALOG_END_GET)
+		{
+			setNum(numFlowOn20mA, frameNumber());
+			request(DIGITAL_FULL_SCALE_FLOW_GET);
+		}
+		else if (command == DIGITAL_FULL_SCALE_FLOW_GET)
+		{
+			setNum(numDigitalFullScaleFlow, frameNumber());
+			request(PULSTIME_GET);
+		}
+		else if (command == PULSTIME_GET)
+		{
+			setNum(numPulsTime, frameByte());
+			// The chain ends with the requests the setup forms send themselves when a mode is
+			// picked; their answers only fill their controls.
+			send_data(DIVIDER_FLOWDIM_GET, "");
+			send_data(OUTPUT_FREQ_ON_20mA_GET, "");
+			request(GET_SWITCH_VALUES);
+		}
+		else if (command == INPUT_FREQ_ON_20mA_GET)
+		{
+			setNum(num20mAinHz, frameNumber());
+			send_data(OUTPUT_FREQ_ON_20mA_GET, "");
+			request(GET_SWITCH_VALUES);
+		}
+		else if (command == OUTPUT_FREQ_ON_20mA_GET)
+		{
+			setNum(wt_sw_version == 0x12 ? numOutputFreqOn20mAWT : numOutputFreqOn20mAVTM, frameNumber());
+		}
+		else if (command == DIVIDER_FLOWDIM_GET)
+		{
+			setNum(numDivider, frameNumber());
+		}
+		else if (command == GET_SWITCH_VALUES)
+		{
+			request(FSWITCH_GET);
+		}
+		else if (command == FSWITCH_GET)
+		{
+			setNum(wt_sw_version == 0x12 ? numSwitchFreqWT : numSwitchFreqRENRORIX, frameNumber());
+			request(FHYST_GET);
+		}
+		else if (command == FHYST_GET)
+		{
+			setNum(wt_sw_version == 0x12 ? numSwitchHystWT : numSwitchHystRENRORIX, frameNumber());
+		}
+		else if (command == ANOUT_GET_DAC)
+		{
+			getDAC.Text = frameText();
+		}
+		else if (storeValue(command) != null)
+		{
+			int[] commands = storeCommands();
+			int next = Array.IndexOf(commands, command) + 1;
+			ProgressBar progbar = progbarKfactorStore.Visible ? progbarKfactorStore : progbarSetupStore;
+			progbar.PerformStep();
+			if (next < commands.Length)
+			{
+				send_data(commands[next], "");
+			}
+			else
+			{
+				(progbar == progbarKfactorStore ? btnCancelKfactorStore : btnCancelSetupStore).Text = "Close";
+			}
+		}
+	}
+
+	/// <summary>
+	/// The number in the first count data bytes of the last frame. KFACTOR_FLOWDIM_GET and _SET
+	/// carry the K-factor as text in the first 8 data bytes and the flow unit's index in DATA_BYTE8.
+	/// </summary>
+	private static decimal frameNumber(int count)
+	{
+		decimal value;
+		decimal.TryParse(Encoding.ASCII.GetString(RxBuffer, DATA_BYTE0, count).TrimEnd('\0', ' '), NumberStyles.Float, CultureInfo.InvariantCulture, out value);
+		return value;
+	}
+
+	private static string number(NumericUpDown num)
+	{
+		return num.Value.ToString(CultureInfo.InvariantCulture);
+	}
+
+	/// <summary>
+	/// A value sent as one raw byte, as the confirm handlers send modes and filters.
+	/// </summary>
+	private static string raw(decimal value)
+	{
+		return ((char)Convert.ToByte(value)).ToString();
+	}
+
+	/// <summary>
+	/// The SET commands of the store dialog whose progress bar shows, in the order they are sent;
+	/// the last is its STORE command. Empty while no store dialog is storing.
+	/// </summary>
+	private static int[] storeCommands()
+	{
+		if (progbarKfactorStore.Visible)
+		{
+			return new int[] { KFACTOR_FLOWDIM_SET, FREQ_CUT_SET, STORE_KFACTOR };
+		}
+		if (progbarSetupStore.Visible)
+		{
+			return new int[] { ANALOG_END_SET, SPEC_GRAV_SET, SPEC_GRAV_DIM_SET, TEMP_DIM_SET, TEMP_FILTER_SET, TIME_FILTER_SET,
+				OMODE_SET, AN_MODE_SET, OUTPUT_FREQ_ON_20mA_SET, DIGITAL_FULL_SCALE_FLOW_SET, FSWITCH_SET, FHYST_SET, DIVIDER_SET,
+				PULSTIME_SET, STORE_SETUP };
+		}
+		return new int[0];
+	}
+
+	/// <summary>
+	/// The data a store command goes out with, from the controls the dialogs handed over (the
+	/// operating mode Switch goes out as its switch mode, 3 or 4); null for other commands.
+	/// </summary>
+	private static string storeValue(int command)
+	{
+		int step = Array.IndexOf(storeCommands(), command);
+		if (step < 0)
+		{
+			return null;
+		}
+		if (progbarKfactorStore.Visible)
+		{
+			return new string[] { number(numKFactor).PadRight(8).Substring(0, 8) + raw(cmbFlowDim.SelectedIndex), number(numFreqCut), "" }[step];
+		}
+		return new string[] { number(numFlowOn20mA), number(numSpecGrav), raw(cmbSpecGravDim.SelectedIndex), raw(cmbTempDim.SelectedIndex),
+			raw(numTempFilter.Value), raw(numFilter.Value),
+			raw(cmbMode.SelectedIndex == 2 ? cmbSwitchModeRENRORIX.SelectedIndex + 3 : cmbMode.SelectedIndex == 3 ? 5 : cmbMode.SelectedIndex),
+			raw(cmbAnalogMode.SelectedIndex), number(numOutputFreqOn20mAVTM), number(numDigitalFullScaleFlow), number(numSwitchFreqRENRORIX),
+			number(numSwitchHystRENRORIX), number(numDivider), raw(numPulsTime.Value), "" }[step];
 	}
 }
 

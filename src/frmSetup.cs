@@ -836,6 +836,14 @@ namespace EasyControl
 		}
 
 		/// <summary>
+		/// Sends the DAC value as four ASCII digits, right-aligned with leading zeros.
+		/// </summary>
+		private void btnSetDAC_Click(object sender, System.EventArgs e)
+		{
+			RS232.send_data(0x3136, this.numSetDAC.Value.ToString("0000"));
+		}
+
+		/// <summary>
 		/// Picking a mode only swaps which settings panel is visible; the mode itself is sent by
 		/// btnModeConfirm. Switch and Corrected Frequency also send a request command as soon as
 		/// they are chosen.
@@ -936,6 +944,29 @@ namespace EasyControl
 			val2_ = val_;
 			RS232.setTxBuffer(System.Convert.ToByte(val_), 7);
 			RS232.send_data(0x3034, val2_.ToString());
+		}
+
+		/// <summary>
+		/// The value confirm buttons send their number as text with a '.' decimal point.
+		/// </summary>
+		private void btnInputFreqOn20mA_Click(object sender, System.EventArgs e)
+		{
+			RS232.send_data(0x3230, this.num20mAinHz.Value.ToString().Replace(',', '.'));
+		}
+
+		private void btnOutputFreqOn20mA_Click(object sender, System.EventArgs e)
+		{
+			RS232.send_data(0x3330, this.numOutputFreqOn20mAWT.Value.ToString().Replace(',', '.'));
+		}
+
+		private void btnSwitchFreq_Click(object sender, System.EventArgs e)
+		{
+			RS232.send_data(0x3232, this.numSwitchFreq.Value.ToString().Replace(',', '.'));
+		}
+
+		private void btnSwitchHyst_Click(object sender, System.EventArgs e)
+		{
+			RS232.send_data(0x3234, this.numSwitchHyst.Value.ToString().Replace(',', '.'));
 		}
 
         /// <summary>

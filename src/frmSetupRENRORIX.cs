@@ -293,6 +293,48 @@ namespace EasyControl
             RS232.send_data(12392u, buffer);
         }
 
+        private void btnFlowOn20mA_Click(object sender, EventArgs e)
+        {
+            string buffer = numFlowOn20mA.Value.ToString().Replace(',', '.');
+            RS232.send_data(12365u, buffer);
+        }
+
+        private void btnSpecGrav_Click(object sender, EventArgs e)
+        {
+            string buffer = numSpecGrav.Value.ToString().Replace(',', '.');
+            RS232.send_data(12369u, buffer);
+        }
+
+        private void btnFullScaleFlow_Click(object sender, EventArgs e)
+        {
+            string buffer = numDigitalFullScaleFlow.Value.ToString().Replace(',', '.');
+            RS232.send_data(13106u, buffer);
+        }
+
+        private void btnOutputFreqOn20mA_Click(object sender, EventArgs e)
+        {
+            string buffer = numOutputFreqOn20mAVTM.Value.ToString().Replace(',', '.');
+            RS232.send_data(13104u, buffer);
+        }
+
+        private void btnSwitchFreq_Click(object sender, EventArgs e)
+        {
+            string buffer = numSwitchFreq.Value.ToString().Replace(',', '.');
+            RS232.send_data(12850u, buffer);
+        }
+
+        private void btnSwitchHyst_Click(object sender, EventArgs e)
+        {
+            string buffer = numSwitchHyst.Value.ToString().Replace(',', '.');
+            RS232.send_data(12852u, buffer);
+        }
+
+        private void btnDivider_Click(object sender, EventArgs e)
+        {
+            string buffer = numDivider.Value.ToString().Replace(',', '.');
+            RS232.send_data(12390u, buffer);
+        }
+
         private void frmSetupRENRORIX_FormClosed(object sender, FormClosedEventArgs e)
         {
             string buffer;

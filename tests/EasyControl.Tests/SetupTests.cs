@@ -1,0 +1,208 @@
+namespace EasyControl.Tests
+{
+    using System;
+    using System.Windows.Forms;
+    using Xunit;
+
+    [Collection("device")]
+    public class SetupTests
+    {
+        private readonly Device device;
+
+        public SetupTests(Device device)
+        {
+            this.device = device;
+        }
+
+        /// <summary>
+        /// Opens frmKFactor through Form1's Setup button and runs inside once its chain has
+        /// filled the K-factor from the stand-in.
+        /// </summary>
+        private void KFactor(Action<frmKFactor> inside)
+        {
+            device.Connect();
+            var frm = Ui.Get<frmKFactor>(device.Form, "_frmKFactor");
+            Ui.Get<NumericUpDown>(frm, "numFreqCut").Value = 0;
+            Ui.WhileOpen<frmKFactor>(() => Ui.Get<Button>(device.Form, "btnSetup").PerformClick(), k =>
+            {
+                Assert.True(Ui.WaitFor(() => Ui.Get<NumericUpDown>(k, "numFreqCut").Value == 2.5m), "K-factor chain did not end");
+                inside(k);
+            });
+        }
+
+        /// <summary>
+        /// Opens frmSetupRENRORIX through frmKFactor's OK and runs inside once its chain has
+        /// filled the switch values, its last answers; leaves it through Return.
+        /// </summary>
+        private void Setup(Action<frmSetupRENRORIX> inside)
+        {
+            KFactor(k =>
+            {
+                var setup = Ui.Get<frmSetupRENRORIX>(k, "_frmSetupRENRORIX");
+                Ui.Get<NumericUpDown>(setup, "numSwitchHyst").Value = 1;
+                Ui.WhileOpen<frmSetupRENRORIX>(() => Ui.Call(k, "btnOk_Click"), s =>
+                {
+                    Assert.True(Ui.WaitFor(() => Ui.Get<NumericUpDown>(s, "numSwitchHyst").Value == 2.5m), "setup chain did not end");
+                    inside(s);
+                    Ui.Call(s, "btnReturn_Click");
+                });
+            });
+        }
+
+        /// <summary>
+        /// Opens frmSetup through Form1's Setup button with the stand-in reporting version 0x12,
+        /// once its chain has filled the switch values; restores version 20 afterwards.
+        /// </summary>
+        private void Setup12(Action<frmSetup> inside)
+        {
+            device.SetValue(0x3031, "bytes", "12");
+            try
+            {
+                device.Disconnect();
+                device.Connect();
+                Ui.Get<NumericUpDown>(Ui.Get<frmSetup>(device.Form, "_frmSetup"), "numSwitchHyst").Value = 1;
+                Ui.WhileOpen<frmSetup>(() => Ui.Get<Button>(device.Form, "btnSetup").PerformClick(), s =>
+                {
+                    Assert.True(Ui.WaitFor(() => Ui.Get<NumericUpDown>(s, "numSwitchHyst").Value == 2.5m), "setup chain did not end");
+                    inside(s);
+                    Ui.Call(s, "btnReturn_Click");
+                });
+            }
+            finally
+            {
+                device.SetValue(0x3031, "bytes", "20");
+                device.Disconnect();
+                device.Connect();
+            }
+        }
+
+        /// <summary>
+        /// Runs Store in a store dialog of type T opened by open, and waits until its last answer
+        /// has set the Cancel button's text.
+        /// </summary>
+        private static void Store<T>(Action open) where T : Form
+        {
+            Ui.WhileOpen<T>(open, store =>
+            {
+                Ui.Call(store, "btnOk_Click");
+                Assert.True(Ui.WaitFor(() => Ui.Get<Button>(store, "btnCancel").Text == "Close"), "store did not end");
+            });
+        }
+
+        [Fact]
+        public void KFactorShowsTheDevicesKFactor()
+        {
+            KFactor(k =>
+            {
+                Assert.Equal(1000.5m, Ui.Get<NumericUpDown>(k, "numKFactor").Value);
+                Assert.Equal("l/min", Ui.Get<ComboBox>(k, "cmbFlowDim").Text);
+            });
+        }
+
+        [Fact]
+        public void KFactorStoreKeepsTheNewKFactor()
+        {
+            string kept = device.Value(0x304C);
+            try
+            {
+                KFactor(k =>
+                {
+                    Ui.Get<NumericUpDown>(k, "numKFactor").Value = 2500.25m;
+                    Store<frmKfactorStore>(() => Ui.Call(k, "btnStore_Click"));
+                });
+                Assert.Equal("2500.25 !", device.Value(0x304C));
+                Assert.Equal("2.5", device.Value(0x305E));
+            }
+            finally
+            {
+                device.SetValue(0x304C, "text", kept);
+            }
+        }
+
+        [Fact]
+        public void SetupShowsTheDevicesSetup()
+        {
+            Setup(s =>
+            {
+                Assert.Equal(1000.5m, Ui.Get<NumericUpDown>(s, "numSetupKFactor").Value);
+                Assert.Equal("l/min", Ui.Get<TextBox>(s, "txtSetupFlowDim").Text);
+                Assert.Equal(1.25m, Ui.Get<NumericUpDown>(s, "numSpecGrav").Value);
+                Assert.Equal("kg/l", Ui.Get<ComboBox>(s, "cmbSpecGravDim").Text);
+                Assert.Equal("Switch", Ui.Get<ComboBox>(s, "cmbOperMode").Text);
+                Assert.Equal("Open", Ui.Get<ComboBox>(s, "cmbSwitchModeRENRORIX").Text);
+                Assert.Equal("Flow", Ui.Get<ComboBox>(s, "cmbAnalogMode").Text);
+                Assert.Equal(250.5m, Ui.Get<NumericUpDown>(s, "numFlowOn20mA").Value);
+                Assert.Equal(120.5m, Ui.Get<NumericUpDown>(s, "numDigitalFullScaleFlow").Value);
+                Assert.Equal(1000m, Ui.Get<NumericUpDown>(s, "numOutputFreqOn20mAVTM").Value);
+                Assert.Equal(10m, Ui.Get<NumericUpDown>(s, "numDivider").Value);
+                Assert.Equal(50m, Ui.Get<NumericUpDown>(s, "numPulsTime").Value);
+                Assert.Equal(500m, Ui.Get<NumericUpDown>(s, "numSwitchFreq").Value);
+            });
+        }
+
+        /// <summary>
+        /// An out-of-range density stops at its message; one in range is stored with the other
+        /// values as read, the switch mode kept in the mode byte.
+        /// </summary>
+        [Fact]
+        public void SetupStoreKeepsADensityInRange()
+        {
+            try
+            {
+                Setup(s =>
+                {
+                    var density = Ui.Get<NumericUpDown>(s, "numSpecGrav");
+                    density.Value = 5;
+                    Ui.WhileOpen<Form>(() => Ui.Call(s, "btnSetupStore_Click"), box => Assert.Contains("MessageBox", box.GetType().Name));
+                    Assert.Equal("1.25", device.Value(0x3052));
+                    density.Value = 2.5m;
+                    Store<frmSetupStore>(() => Ui.Call(s, "btnSetupStore_Click"));
+                });
+                Assert.Equal("2.5", device.Value(0x3052));
+                Assert.Equal("04", device.Value(0x3035));
+                Assert.Equal("500", device.Value(0x3233));
+            }
+            finally
+            {
+                device.SetValue(0x3052, "text", "1.25");
+            }
+        }
+
+        [Fact]
+        public void Setup12ShowsModesAndSwitchValues()
+        {
+            Setup12(s =>
+            {
+                Assert.Equal("Switch", Ui.Get<ComboBox>(s, "cmbDigitalModeWT").Text);
+                Assert.Equal("Open", Ui.Get<ComboBox>(s, "cmbSwitchMode").Text);
+                Assert.Equal("Input Frequency", Ui.Get<ComboBox>(s, "cmbAnalogModeWT").Text);
+                Assert.Equal(1500m, Ui.Get<NumericUpDown>(s, "num20mAinHz").Value);
+                Assert.Equal(1000m, Ui.Get<NumericUpDown>(s, "numOutputFreqOn20mAWT").Value);
+                Assert.Equal(500m, Ui.Get<NumericUpDown>(s, "numSwitchFreq").Value);
+                Assert.Equal("12,5", Ui.Get<TextBox>(s, "txtSwitchHystDim").Text);
+            });
+        }
+
+        [Fact]
+        public void Setup12ConfirmedSwitchFrequencyReadsBack()
+        {
+            try
+            {
+                Setup12(s =>
+                {
+                    var freq = Ui.Get<NumericUpDown>(s, "numSwitchFreq");
+                    freq.Value = 750.25m;
+                    Ui.Call(s, "btnSwitchFreq_Click");
+                    Assert.True(Ui.WaitFor(() => device.Value(0x3233) == "750.25"), device.Value(0x3233));
+                    freq.Value = 5;
+                    Ui.Call(s, "cmbDigitalModeWT_SelectedIndexChanged");
+                    Assert.True(Ui.WaitFor(() => freq.Value == 750.25m), freq.Value.ToString());
+                });
+            }
+            finally
+            {
+                device.SetValue(0x3233, "text", "500");
+            }
+        }
+    }
+}
