@@ -730,6 +730,11 @@ namespace EasyControl
             this._frmRS232.ShowDialog();
         }
 
+        private void searchDevices_Click(object sender, EventArgs e)
+        {
+            this.lstDevices.DataSource = SerialPort.GetPortNames();
+        }
+
         private void disconnectToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
@@ -826,6 +831,32 @@ namespace EasyControl
             catch (Exception exception)
             {
                 Console.WriteLine(exception.Message);
+            }
+        }
+
+        private void btnSearchDevices_Click(object sender, EventArgs e)
+        {
+            this.lstDevices.DataSource = SerialPort.GetPortNames();
+        }
+
+        /// <summary>
+        /// Connects through the port chosen in lstDevices. With none chosen the port stays closed.
+        /// </summary>
+        private void btnConnect_Click(object sender, EventArgs e)
+        {
+            if (this.lstDevices.SelectedItem == null)
+            {
+                MessageBox.Show("Please select a device");
+                return;
+            }
+            try
+            {
+                this.setComPort(this.lstDevices.SelectedItem.ToString());
+                this.connectToComPort();
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show("Error: " + exception.Message);
             }
         }
 
