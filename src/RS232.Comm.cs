@@ -22,12 +22,13 @@ public class TxFrame
 
 public partial class RS232
 {
-	private static byte[] RxBuffer = new byte[RxBufLen];
+	private static byte[] RxBuffer;
 	private static string RxString = "";
 
 	public static void initTxBuffer()
 	{
 		pTxBuffer = new TxFrame();
+		RxBuffer = new byte[RxBufLen];
 		pTxBuffer.bytes[SYN_BYTE] = (byte)SYN;
 		pTxBuffer.bytes[STX_BYTE] = (byte)STX;
 		pTxBuffer.bytes[LEN_BYTE] = (byte)RxBufLen;

@@ -16,7 +16,7 @@ namespace EasyControl.Tests
     public class Device : IDisposable
     {
         public static readonly string Root = FindRoot();
-        public readonly string Port = "/dev/ttyUSB" + (90 + Process.GetCurrentProcess().Id % 9);
+        public readonly string Port = "/dev/ttyUSB" + Process.GetCurrentProcess().Id;
         public readonly string DataFile = Path.GetTempFileName();
         public readonly Form1 Form;
         private readonly Process socat;
