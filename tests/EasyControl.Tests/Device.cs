@@ -97,6 +97,7 @@ namespace EasyControl.Tests
             Form.Dispose();
             device.Kill();
             socat.Kill();
+            File.Delete(Port);
         }
     }
 
