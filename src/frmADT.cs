@@ -152,6 +152,7 @@ namespace EasyControl
 			// adsSelectCommandADT
 			// 
 			this.adsSelectCommandADT.CommandText = "SELECT * FROM [PickupData]";
+			this.adsSelectCommandADT.Connection = this.adsConnectionADT;
 			// 
 			// adsUpdateCommandADT
 			// 
@@ -341,7 +342,8 @@ namespace EasyControl
 			// 
 			// dataGridView
 			// 
-			this.dataGridView.AutoGenerateColumns = false;
+			this.dataGridView.AllowUserToAddRows = false;
+			this.dataGridView.AutoGenerateColumns = true;
 			this.dataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			this.dataGridView.DataSource = this.pickupDataBindingSource;
 			this.dataGridView.Location = new System.Drawing.Point(12, 21);
@@ -360,6 +362,7 @@ namespace EasyControl
 			// 
 			// pickupDataBindingSource
 			// 
+			this.pickupDataBindingSource.DataMember = "PickupData";
 			this.pickupDataBindingSource.DataSource = this.DataSetPickup;
 			this.pickupDataBindingSource.Position = 0;
 			// 

@@ -1,1 +1,0 @@
-namespace EasyControl { public class frmADT : System.Windows.Forms.Form { } }
