@@ -279,6 +279,48 @@ public partial class RS232
 			freq_value_float = (float)frameNumber();
 			txtFreqSingle.Text = freq_value_float.ToString();
 		}
+		else if (command == GET_FREQ)
+		{
+			freq_value_float = (float)frameNumber();
+			txtFreq.Text = freq_value_float.ToString();
+		}
+		else if (command == FLOW_FILTER_GET)
+		{
+			setNum(numFlowFilter, frameByte());
+			request(FLOW_DP_GET);
+		}
+		else if (command == FLOW_DP_GET)
+		{
+			// The device holds 1..4, the byte frmDisplay's confirm button sends for each layout.
+			flow_dp = frameByte();
+			mtxtFlowDecPoint.Text = new string[] { "0000", "000.0", "00.00", "0.000" }[flow_dp - 1];
+			request(KEY_RESET_GET);
+		}
+		else if (command == KEY_RESET_GET)
+		{
+			// A change raises chkKeyReset_CheckedChanged, which sends KEY_RESET_SET with the same
+			// value; its answer is only an acknowledgement, so nothing asks again.
+			chkKeyReset.Checked = frameByte() == 1;
+			request(FLOW_DIM_GET);
+		}
+		else if (command == FLOW_DIM_GET)
+		{
+			setCmb(cmbTotalDim, frameByte());
+		}
+		else if (command == GET_FLOW)
+		{
+			rtxtFlow.Text = frameNumber().ToString();
+			request(GET_TOTAL);
+		}
+		else if (command == GET_TOTAL)
+		{
+			rtxtTotal.Text = frameNumber().ToString();
+			request(GET_TEMP);
+		}
+		else if (command == GET_TEMP)
+		{
+			rtxtTemp.Text = frameNumber().ToString();
+		}
 	}
 }
 
