@@ -56,6 +56,8 @@ namespace EasyControl.Tests
         [Fact]
         public void FramesAreCheckedAndResumed()
         {
+            // Closed, so the answer's next request goes nowhere and the next Connect runs the chain.
+            device.Disconnect();
             var name = Ui.Get<Label>(device.Form, "lblDevicename");
             name.Text = "";
             byte[] frame = IdentAnswer();
