@@ -658,6 +658,11 @@ namespace EasyControl
 			RS232.send_data(12592u, "");
 		}
 
+		private void btnAnalog4Confirm_Click(object sender, System.EventArgs e)
+		{
+			RS232.send_data(12594u, numAnalog4Current.Value.ToString().Replace(',', '.'));
+		}
+
 		private void btnReturn_Click(object sender, System.EventArgs e)
 		{
 			RS232.send_data(12343u, "");
@@ -667,6 +672,23 @@ namespace EasyControl
 		private void btnAnalog20Test_Click(object sender, System.EventArgs e)
 		{
 			RS232.send_data(12595u, "");	
+		}
+
+		private void btnAnalog20Confirm_Click(object sender, System.EventArgs e)
+		{
+			RS232.send_data(12597u, numAnalog20Current.Value.ToString().Replace(',', '.'));
+		}
+
+		private void btnSetDAC_Click(object sender, System.EventArgs e)
+		{
+			string buffer, tempString;
+			buffer = "0000";
+			tempString = numSetDAC.Value.ToString();
+			//Fill the buffer from right to left with ascii chars
+			buffer = buffer.Remove((4 - tempString.Length), tempString.Length);
+			buffer = buffer.Insert((4 - tempString.Length), tempString);
+
+			RS232.send_data(12598u, buffer);
 		}
 
 		private void btnGetCurrentDAC_Click(object sender, System.EventArgs e)

@@ -321,6 +321,35 @@ public partial class RS232
 		{
 			rtxtTemp.Text = frameNumber().ToString();
 		}
+		else if (command == ANOUT_GET_DAC)
+		{
+			getDAC_Calib.Text = frameText();
+		}
+		else if (command == CALIB_DATE_GET_1 && flagConfigData == 0)
+		{
+			txtCalibDate.Text = frameText();
+			request(CALIB_DATE_GET_2);
+		}
+		else if (command == CALIB_DATE_GET_2 && flagConfigData == 0)
+		{
+			txtCalibDate.Text += frameText();
+		}
+		else if (command == CALIB_DATE_SET_1)
+		{
+			progbarCalibStore.PerformStep();
+			send_data(CALIB_DATE_SET_2, DateTime.Now.ToString("yyyy"));
+		}
+		else if (command == CALIB_DATE_SET_2)
+		{
+			progbarCalibStore.PerformStep();
+			send_data(STORE_CALIB, "");
+		}
+		else if (command == STORE_CALIB)
+		{
+			progbarCalibStore.PerformStep();
+			btnCancelCalibStore.Text = "Close";
+			request(CALIB_DATE_GET_1);
+		}
 	}
 }
 
