@@ -1,5 +1,8 @@
 namespace EasyControl.Tests
 {
+    using System.Diagnostics;
+    using System.IO;
+    using System.IO.Ports;
     using System.Windows.Forms;
     using Xunit;
 
@@ -41,6 +44,22 @@ namespace EasyControl.Tests
             single.Text = "";
             Ui.Get<Button>(device.Form, "btnSingle").PerformClick();
             Assert.True(Ui.WaitFor(() => single.Text == "1000,5"), single.Text);
+        }
+
+        [Fact]
+        public void ConnectWithNoAnswerEndsInTheMessageAndAClosedPort()
+        {
+            device.Disconnect();
+            string silent = device.Port + "0";
+            var socat = Process.Start("socat", "pty,raw,echo=0,link=" + silent + " pty,raw,echo=0");
+            Ui.WaitFor(() => File.Exists(silent));
+            device.Form.setComPort(silent);
+            string text = Ui.Message(() => Ui.Call(device.Form, "mnuComConnect_Click"));
+            device.Form.setComPort(device.Port);
+            socat.Kill();
+            File.Delete(silent);
+            Assert.Equal("Pleae use EasyControl 1.24 for this device", text);
+            Assert.False(Ui.Get<SerialPort>(device.Form, "serialPort1").IsOpen);
         }
 
         /// <summary>

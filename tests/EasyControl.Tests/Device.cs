@@ -139,6 +139,30 @@ namespace EasyControl.Tests
         }
 
         /// <summary>
+        /// Runs open and returns the text of the first message box it shows, closing the box.
+        /// </summary>
+        public static string Message(Action open)
+        {
+            string text = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault();
+                if (top != null && top.GetType().Name == "MessageBoxForm")
+                {
+                    timer.Stop();
+                    text = Get<string>(top, "msgbox_text");
+                    top.Close();
+                }
+            };
+            timer.Start();
+            open();
+            WaitFor(() => text != null);
+            timer.Stop();
+            return text;
+        }
+
+        /// <summary>
         /// Runs open, which shows a modal dialog; inside its message loop, once the newest open
         /// form is of type T, runs inside on it and then closes it if it is still open.
         /// </summary>
