@@ -38,9 +38,8 @@ namespace EasyControl.Tests
         {
             Ui.Get<Button>(device.Form, "btnSearchDevices").PerformClick();
             Ui.Get<ListBox>(device.Form, "lstDevices").ClearSelected();
-            string shown = null;
-            Ui.WhileOpen<Form>(() => Ui.Get<Button>(device.Form, "btnConnect").PerformClick(), box => shown = box.GetType().Name);
-            Assert.Equal("MessageBoxForm", shown);
+            string text = Ui.Message(() => Ui.Get<Button>(device.Form, "btnConnect").PerformClick());
+            Assert.Equal("Please select a device", text);
             Assert.False(Ui.Get<SerialPort>(device.Form, "serialPort1").IsOpen);
         }
 
