@@ -65,6 +65,10 @@ public partial class RS232
 		{
 			return;
 		}
+		if (command == DEVICE_DESCR_1_SET_1 && data == "")
+		{
+			data = configDescriptionPart(DEVICE_DESCR_1_SET_1);
+		}
 		byte[] frame = pTxBuffer.bytes;
 		frame[CMD_BYTE0] = (byte)(command >> 8);
 		frame[CMD_BYTE1] = (byte)command;
@@ -242,6 +246,35 @@ public partial class RS232
 	}
 
 	/// <summary>
+	/// A number in a text, with '.' or ',' as decimal point.
+	/// </summary>
+	private static decimal textNumber(string text)
+	{
+		decimal value;
+		decimal.TryParse(text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out value);
+		return value;
+	}
+
+	/// <summary>
+	/// The frmConfigData description box of a DEVICE_DESCR code: each description has three SET
+	/// codes and then three GET codes, so six codes a description from DEVICE_DESCR_1_SET_1.
+	/// </summary>
+	private static TextBox configDescription(int command)
+	{
+		int description = (command - DEVICE_DESCR_1_SET_1) / 6;
+		return description == 0 ? txtConfigDeviceDescription1 : description == 1 ? txtConfigDeviceDescription2 : txtConfigDeviceDescription3;
+	}
+
+	/// <summary>
+	/// The data of a description SET: its part of the description, nine characters a frame, padded
+	/// with NULs.
+	/// </summary>
+	private static string configDescriptionPart(int command)
+	{
+		return configDescription(command).Text.PadRight(27, '\0').Substring(9 * ((command - DEVICE_DESCR_1_SET_1) % 3), 9);
+	}
+
+	/// <summary>
 	/// Handles one good frame by its command code. The answer to a mode command sends the
 	/// request named by cmd; each answer fills the control its dialog handed over and goes on to
 	/// that dialog's next request.
@@ -249,7 +282,157 @@ public partial class RS232
 	private static void answer(int command)
 	{
 		myTimer.Stop();
-		if (command == COM_MODE_SET || command == COM_MODE_SET_1)
+		if (flagConfigData == 1 && command >= DEVICE_DESCR_1_SET_1 && command <= DEVICE_DESCR_3_GET_3 && (command - DEVICE_DESCR_1_SET_1) % 6 < 3)
+		{
+			// frmConfigStore: each description part is acknowledged, then the next is sent;
+			// STORE_CONFIG follows the last.
+			progbarConfigStore.PerformStep();
+			if (command == DEVICE_DESCR_3_SET_3)
+			{
+				send_data(STORE_CONFIG, "");
+			}
+			else
+			{
+				int next = (command - DEVICE_DESCR_1_SET_1) % 3 == 2 ? command + 4 : command + 1;
+				send_data(next, configDescriptionPart(next));
+			}
+		}
+		else if (flagConfigData == 1 && command == STORE_CONFIG)
+		{
+			progbarConfigStore.PerformStep();
+			btnCancelConfigStore.Text = "Close";
+		}
+		else if (flagConfigData == 1 && command >= DEVICE_DESCR_1_GET_1 && command <= DEVICE_DESCR_3_GET_3)
+		{
+			// frmConfigData's read-out starts here (Form1 sets cmd to DEVICE_DESCR_1_GET_1).
+			TextBox description = configDescription(command);
+			string part = Encoding.ASCII.GetString(RxBuffer, DATA_BYTE0, ACCESS_BYTE - DATA_BYTE0).TrimEnd('\0');
+			description.Text = ((command - DEVICE_DESCR_1_GET_1) % 6 == 0 ? "" : description.Text) + part;
+			request(command == DEVICE_DESCR_3_GET_3 ? DEVICE_GET : (command - DEVICE_DESCR_1_SET_1) % 3 == 2 ? command + 4 : command + 1);
+		}
+		else if (flagConfigData == 1 && command == DEVICE_GET)
+		{
+			txtConfigDevice.Text = frameText();
+			request(SERIAL_GET);
+		}
+		else if (flagConfigData == 1 && command == SERIAL_GET)
+		{
+			txtConfigSerial.Text = frameText();
+			request(VERSION);
+		}
+		else if (flagConfigData == 1 && command == VERSION)
+		{
+			txtConfigVersion.Text = frameByte().ToString("X2");
+			request(CALIB_DATE_GET_1);
+		}
+		else if (flagConfigData == 1 && command == CALIB_DATE_GET_1)
+		{
+			txtConfigCalibDate.Text = frameText();
+			request(CALIB_DATE_GET_2);
+		}
+		else if (flagConfigData == 1 && command == CALIB_DATE_GET_2)
+		{
+			txtConfigCalibDate.Text += frameText();
+			request(KFACTOR_GET);
+		}
+		else if (flagConfigData == 1 && command == KFACTOR_GET)
+		{
+			txtConfigKFactor.Text = frameNumber().ToString();
+			request(FLOW_DIM_GET);
+		}
+		else if (flagConfigData == 1 && command == FLOW_DIM_GET)
+		{
+			txtConfigFlowDim.Text = cmbFlowDim.Items[frameByte()].ToString();
+			request(FREQ_CUT_GET);
+		}
+		else if (flagConfigData == 1 && command == FREQ_CUT_GET)
+		{
+			txtConfigCutOff.Text = frameNumber().ToString();
+			request(SPEC_GRAV_GET);
+		}
+		else if (flagConfigData == 1 && command == SPEC_GRAV_GET)
+		{
+			txtConfigDensity.Text = frameNumber().ToString();
+			request(SPEC_GRAV_DIM_GET);
+		}
+		else if (flagConfigData == 1 && command == SPEC_GRAV_DIM_GET)
+		{
+			txtConfigDensityDim.Text = cmbSpecGravDim.Items[frameByte()].ToString();
+			request(FLOW_FILTER_GET);
+		}
+		else if (flagConfigData == 1 && command == FLOW_FILTER_GET)
+		{
+			txtConfigFlowFilter.Text = frameByte().ToString();
+			request(AN_MODE_GET);
+		}
+		else if (flagConfigData == 1 && command == AN_MODE_GET)
+		{
+			analog_mode = frameByte();
+			analog_mode_String = cmbAnalogMode.Items[analog_mode].ToString();
+			txtConfigAnalogMode.Text = analog_mode_String;
+			request(ANALOG_END_GET);
+		}
+		else if (flagConfigData == 1 && command == ANALOG_END_GET)
+		{
+			txtConfigFlowFor20mA.Text = frameNumber().ToString();
+			request(OMODE_GET);
+		}
+		else if (flagConfigData == 1 && command == OMODE_GET)
+		{
+			// The mode byte is the index in frmSetupRENRORIX's mode list, except that
+			// SWITCH_NC and SWITCH_NO are switch modes and CORRECTED_FREQUENCY is its Flow entry.
+			digital_mode = frameByte();
+			digital_mode_String = cmbMode.Items[digital_mode == CORRECTED_FREQUENCY ? 3 : Math.Min((int)digital_mode, SWITCH)].ToString();
+			txtConfigDigitalMode.Text = digital_mode_String;
+			request(FSWITCH_GET);
+		}
+		else if (flagConfigData == 1 && command == FSWITCH_GET)
+		{
+			txtConfigSwitchFreq.Text = frameNumber().ToString();
+			request(FHYST_GET);
+		}
+		else if (flagConfigData == 1 && command == FHYST_GET)
+		{
+			txtConfigSwitchHyst.Text = frameNumber().ToString();
+			request(SWITCH_MODE_GET);
+		}
+		else if (flagConfigData == 1 && command == SWITCH_MODE_GET)
+		{
+			txtConfigSwitchMode.Text = cmbSwitchModeRENRORIX.Items[frameByte()].ToString();
+			request(DIGITAL_FULL_SCALE_FLOW_GET);
+		}
+		else if (flagConfigData == 1 && command == DIGITAL_FULL_SCALE_FLOW_GET)
+		{
+			txtConfigFullScaleFlow.Text = frameNumber().ToString();
+			request(OUTPUT_FREQ_ON_20mA_GET);
+		}
+		else if (flagConfigData == 1 && command == OUTPUT_FREQ_ON_20mA_GET)
+		{
+			txtConfigFullScaleFrequency.Text = frameNumber().ToString();
+			request(GET_LINEAR_FREQ1);
+		}
+		else if (flagConfigData == 1 && command >= GET_LINEAR_FREQ1 && command <= GET_LINEAR_FREQ10)
+		{
+			// A point is its frequency followed by its signed error, as frmLinear1_23 sends it.
+			TextBox[] freq = { txtConfigLinearFreq1, txtConfigLinearFreq2, txtConfigLinearFreq3, txtConfigLinearFreq4, txtConfigLinearFreq5,
+				txtConfigLinearFreq6, txtConfigLinearFreq7, txtConfigLinearFreq8, txtConfigLinearFreq9, txtConfigLinearFreq10 };
+			TextBox[] error = { txtConfigLinearError1, txtConfigLinearError2, txtConfigLinearError3, txtConfigLinearError4, txtConfigLinearError5,
+				txtConfigLinearError6, txtConfigLinearError7, txtConfigLinearError8, txtConfigLinearError9, txtConfigLinearError10 };
+			string point = frameText();
+			int sign = point.LastIndexOfAny(new char[] { '+', '-' });
+			if (sign < 1)
+			{
+				sign = point.Length;
+			}
+			freq[command - GET_LINEAR_FREQ1].Text = textNumber(point.Substring(0, sign)).ToString();
+			error[command - GET_LINEAR_FREQ1].Text = textNumber(point.Substring(sign)).ToString();
+			request(command == GET_LINEAR_FREQ10 ? GET_LIN_ON_OFF : command + 1);
+		}
+		else if (flagConfigData == 1 && command == GET_LIN_ON_OFF)
+		{
+			txtConfigLinOnOff.Text = frameByte() == 0 ? "Off" : "On";
+		}
+		else if (command == COM_MODE_SET || command == COM_MODE_SET_1)
 		{
 			request(cmd);
 		}
