@@ -213,9 +213,7 @@ public partial class RS232
 
 	private static decimal frameNumber()
 	{
-		decimal value;
-		decimal.TryParse(frameText().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out value);
-		return value;
+		return textNumber(frameText());
 	}
 
 	private static byte frameByte()
