@@ -531,6 +531,99 @@ public partial class RS232
 			btnCancelCalibStore.Text = "Close";
 			request(CALIB_DATE_GET_1);
 		}
+		else if (flagConfigData == 0 && command >= GET_LINEAR_FREQ1 && command <= GET_LINEAR_FREQ10)
+		{
+			int point = command - GET_LINEAR_FREQ1;
+			string text = frameText().PadRight(4, '0');
+			decimal frequency = textNumber(text.Substring(0, 4));
+			decimal error = textNumber(text.Substring(4));
+			setNum(linearFreqs()[point], frequency);
+			// Rounded to the box's decimals: frmLinear1_23's confirm buttons fit one decimal only.
+			setNum(linearErrors()[point], Math.Round(error, linearErrors()[point].DecimalPlaces));
+			linearFreqSetters[point]((float)frequency);
+			if (point < 9)
+			{
+				linearButtons()[point + 1].Enabled = frequency != 0;
+				if (wt_sw_version != 0x12)
+				{
+					// frmLinear's ValueChanged rules read the Text, which a NumericUpDown updates
+					// only after raising ValueChanged, so the next row is enabled here as they do.
+					linearFreqs()[point + 1].Enabled = linearErrors()[point + 1].Enabled = frequency != 0;
+				}
+				request(command + 1);
+			}
+			else if (wt_sw_version != 0x12)
+			{
+				request(GET_LIN_ON_OFF);
+			}
+		}
+		else if (command == GET_LIN_ON_OFF)
+		{
+			chkLinOnOff.Checked = frameByte() != 0;
+		}
+		else if (progbarLinStore.Visible && (command >= SET_LINEAR_FREQ1 && command <= SET_LIN_ON_OFF || command == STORE_LIN))
+		{
+			progbarLinStore.PerformStep();
+			if (command < SET_LINEAR_FREQ10)
+			{
+				send_SET_LINEAR_FREQ(command - SET_LINEAR_FREQ1 + 2);
+			}
+			else if (command == SET_LINEAR_FREQ10)
+			{
+				setTxBuffer((byte)(chkLinOnOff.Checked ? 1 : 0), DATA_BYTE0);
+				send_data(SET_LIN_ON_OFF, "");
+			}
+			else if (command == SET_LIN_ON_OFF)
+			{
+				send_data(STORE_LIN, "");
+			}
+			else
+			{
+				btnCancelLinStore.Text = "Close";
+			}
+		}
+	}
+
+	/// <summary>
+	/// The point controls of the linearization form in use: frmLinear1_23's set on version 0x12,
+	/// frmLinear's otherwise. Row 1 has no button.
+	/// </summary>
+	private static NumericUpDown[] linearFreqs()
+	{
+		return wt_sw_version == 0x12
+			? new NumericUpDown[] { numLinearFreq1_23_1, numLinearFreq1_23_2, numLinearFreq1_23_3, numLinearFreq1_23_4, numLinearFreq1_23_5, numLinearFreq1_23_6, numLinearFreq1_23_7, numLinearFreq1_23_8, numLinearFreq1_23_9, numLinearFreq1_23_10 }
+			: new NumericUpDown[] { numLinearFreq1, numLinearFreq2, numLinearFreq3, numLinearFreq4, numLinearFreq5, numLinearFreq6, numLinearFreq7, numLinearFreq8, numLinearFreq9, numLinearFreq10 };
+	}
+
+	private static NumericUpDown[] linearErrors()
+	{
+		return wt_sw_version == 0x12
+			? new NumericUpDown[] { numLinearError1_23_1, numLinearError1_23_2, numLinearError1_23_3, numLinearError1_23_4, numLinearError1_23_5, numLinearError1_23_6, numLinearError1_23_7, numLinearError1_23_8, numLinearError1_23_9, numLinearError1_23_10 }
+			: new NumericUpDown[] { numLinearError1, numLinearError2, numLinearError3, numLinearError4, numLinearError5, numLinearError6, numLinearError7, numLinearError8, numLinearError9, numLinearError10 };
+	}
+
+	private static Button[] linearButtons()
+	{
+		return wt_sw_version == 0x12
+			? new Button[] { null, btnFreq1_23_2, btnFreq1_23_3, btnFreq1_23_4, btnFreq1_23_5, btnFreq1_23_6, btnFreq1_23_7, btnFreq1_23_8, btnFreq1_23_9, btnFreq1_23_10 }
+			: new Button[] { null, btnFreq2, btnFreq3, btnFreq4, btnFreq5, btnFreq6, btnFreq7, btnFreq8, btnFreq9, btnFreq10 };
+	}
+
+	private static readonly Action<float>[] linearFreqSetters = { setLinearFreq1, setLinearFreq2, setLinearFreq3, setLinearFreq4, setLinearFreq5, setLinearFreq6, setLinearFreq7, setLinearFreq8, setLinearFreq9, setLinearFreq10 };
+
+	/// <summary>
+	/// Sends frmLinear's point (1 to 10) with SET_LINEAR_FREQ1..10 in the text form the device
+	/// answers: four frequency digits, then the signed error, e.g. "0250+2.5", with as many
+	/// decimals (two, or one from 10 %) as the nine data bytes hold. The frequency is recorded with
+	/// setLinearFreqN, as frmLinear1_23's buttons do. The values are read from the Text, which
+	/// frmLinear checks and Load fills.
+	/// </summary>
+	public static void send_SET_LINEAR_FREQ(int point)
+	{
+		decimal frequency = Decimal.Round(textNumber(linearFreqs()[point - 1].Text));
+		decimal error = textNumber(linearErrors()[point - 1].Text);
+		linearFreqSetters[point - 1]((float)frequency);
+		send_data(SET_LINEAR_FREQ1 + point - 1, frequency.ToString("0000") + Math.Round(error, Math.Abs(error) < 10 ? 2 : 1).ToString("+0.0#;-0.0#", CultureInfo.InvariantCulture));
 	}
 }
 

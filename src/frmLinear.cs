@@ -1263,6 +1263,59 @@ namespace EasyControl
             return;
         }
 
+        /// <summary>
+        /// The confirm buttons (hidden) send their row's point as the store sequence does.
+        /// </summary>
+        private void btnFreq1_Click(object sender, EventArgs e)
+        {
+            RS232.send_SET_LINEAR_FREQ(1);
+        }
+
+        private void btnFreq2_Click(object sender, EventArgs e)
+        {
+            RS232.send_SET_LINEAR_FREQ(2);
+        }
+
+        private void btnFreq3_Click(object sender, EventArgs e)
+        {
+            RS232.send_SET_LINEAR_FREQ(3);
+        }
+
+        private void btnFreq4_Click(object sender, EventArgs e)
+        {
+            RS232.send_SET_LINEAR_FREQ(4);
+        }
+
+        private void btnFreq5_Click(object sender, EventArgs e)
+        {
+            RS232.send_SET_LINEAR_FREQ(5);
+        }
+
+        private void btnFreq6_Click(object sender, EventArgs e)
+        {
+            RS232.send_SET_LINEAR_FREQ(6);
+        }
+
+        private void btnFreq7_Click(object sender, EventArgs e)
+        {
+            RS232.send_SET_LINEAR_FREQ(7);
+        }
+
+        private void btnFreq8_Click(object sender, EventArgs e)
+        {
+            RS232.send_SET_LINEAR_FREQ(8);
+        }
+
+        private void btnFreq9_Click(object sender, EventArgs e)
+        {
+            RS232.send_SET_LINEAR_FREQ(9);
+        }
+
+        private void btnFreq10_Click(object sender, EventArgs e)
+        {
+            RS232.send_SET_LINEAR_FREQ(10);
+        }
+
 
         /// <summary>
         /// Points are cleared from 10 down to 1, so each lower point finds its successor already at
