@@ -22,12 +22,13 @@ public class TxFrame
 
 public partial class RS232
 {
-	private static byte[] RxBuffer = new byte[RxBufLen];
+	private static byte[] RxBuffer;
 	private static string RxString = "";
 
 	public static void initTxBuffer()
 	{
 		pTxBuffer = new TxFrame();
+		RxBuffer = new byte[RxBufLen];
 		pTxBuffer.bytes[SYN_BYTE] = (byte)SYN;
 		pTxBuffer.bytes[STX_BYTE] = (byte)STX;
 		pTxBuffer.bytes[LEN_BYTE] = (byte)RxBufLen;
@@ -64,13 +65,17 @@ public partial class RS232
 		{
 			return;
 		}
-		byte[] frame = pTxBuffer.bytes;
-		frame[CMD_BYTE0] = (byte)(command >> 8);
-		frame[CMD_BYTE1] = (byte)command;
+		if (command == DEVICE_DESCR_1_SET_1 && data == "")
+		{
+			data = configDescriptionPart(DEVICE_DESCR_1_SET_1);
+		}
 		if (data == "")
 		{
 			data = storeValue((int)command) ?? "";
 		}
+		byte[] frame = pTxBuffer.bytes;
+		frame[CMD_BYTE0] = (byte)(command >> 8);
+		frame[CMD_BYTE1] = (byte)command;
 		for (int i = 0; i < data.Length && DATA_BYTE0 + i <= DATA_BYTE8; i++)
 		{
 			frame[DATA_BYTE0 + i] = (byte)data[i];
@@ -212,9 +217,7 @@ public partial class RS232
 
 	private static decimal frameNumber()
 	{
-		decimal value;
-		decimal.TryParse(frameText().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out value);
-		return value;
+		return textNumber(frameText());
 	}
 
 	private static byte frameByte()
@@ -245,6 +248,35 @@ public partial class RS232
 	}
 
 	/// <summary>
+	/// A number in a text, with '.' or ',' as decimal point.
+	/// </summary>
+	private static decimal textNumber(string text)
+	{
+		decimal value;
+		decimal.TryParse(text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out value);
+		return value;
+	}
+
+	/// <summary>
+	/// The frmConfigData description box of a DEVICE_DESCR code: each description has three SET
+	/// codes and then three GET codes, so six codes a description from DEVICE_DESCR_1_SET_1.
+	/// </summary>
+	private static TextBox configDescription(int command)
+	{
+		int description = (command - DEVICE_DESCR_1_SET_1) / 6;
+		return description == 0 ? txtConfigDeviceDescription1 : description == 1 ? txtConfigDeviceDescription2 : txtConfigDeviceDescription3;
+	}
+
+	/// <summary>
+	/// The data of a description SET: its part of the description, nine characters a frame, padded
+	/// with NULs.
+	/// </summary>
+	private static string configDescriptionPart(int command)
+	{
+		return configDescription(command).Text.PadRight(27, '\0').Substring(9 * ((command - DEVICE_DESCR_1_SET_1) % 3), 9);
+	}
+
+	/// <summary>
 	/// Handles one good frame by its command code. The answer to a mode command sends the
 	/// request named by cmd; each answer fills the control its dialog handed over and goes on to
 	/// that dialog's next request.
@@ -252,7 +284,157 @@ public partial class RS232
 	private static void answer(int command)
 	{
 		myTimer.Stop();
-		if (command == COM_MODE_SET || command == COM_MODE_SET_1)
+		if (flagConfigData == 1 && command >= DEVICE_DESCR_1_SET_1 && command <= DEVICE_DESCR_3_GET_3 && (command - DEVICE_DESCR_1_SET_1) % 6 < 3)
+		{
+			// frmConfigStore: each description part is acknowledged, then the next is sent;
+			// STORE_CONFIG follows the last.
+			progbarConfigStore.PerformStep();
+			if (command == DEVICE_DESCR_3_SET_3)
+			{
+				send_data(STORE_CONFIG, "");
+			}
+			else
+			{
+				int next = (command - DEVICE_DESCR_1_SET_1) % 3 == 2 ? command + 4 : command + 1;
+				send_data(next, configDescriptionPart(next));
+			}
+		}
+		else if (flagConfigData == 1 && command == STORE_CONFIG)
+		{
+			progbarConfigStore.PerformStep();
+			btnCancelConfigStore.Text = "Close";
+		}
+		else if (flagConfigData == 1 && command >= DEVICE_DESCR_1_GET_1 && command <= DEVICE_DESCR_3_GET_3)
+		{
+			// frmConfigData's read-out starts here (Form1 sets cmd to DEVICE_DESCR_1_GET_1).
+			TextBox description = configDescription(command);
+			string part = Encoding.ASCII.GetString(RxBuffer, DATA_BYTE0, ACCESS_BYTE - DATA_BYTE0).TrimEnd('\0');
+			description.Text = ((command - DEVICE_DESCR_1_GET_1) % 6 == 0 ? "" : description.Text) + part;
+			request(command == DEVICE_DESCR_3_GET_3 ? DEVICE_GET : (command - DEVICE_DESCR_1_SET_1) % 3 == 2 ? command + 4 : command + 1);
+		}
+		else if (flagConfigData == 1 && command == DEVICE_GET)
+		{
+			txtConfigDevice.Text = frameText();
+			request(SERIAL_GET);
+		}
+		else if (flagConfigData == 1 && command == SERIAL_GET)
+		{
+			txtConfigSerial.Text = frameText();
+			request(VERSION);
+		}
+		else if (flagConfigData == 1 && command == VERSION)
+		{
+			txtConfigVersion.Text = frameByte().ToString("X2");
+			request(CALIB_DATE_GET_1);
+		}
+		else if (flagConfigData == 1 && command == CALIB_DATE_GET_1)
+		{
+			txtConfigCalibDate.Text = frameText();
+			request(CALIB_DATE_GET_2);
+		}
+		else if (flagConfigData == 1 && command == CALIB_DATE_GET_2)
+		{
+			txtConfigCalibDate.Text += frameText();
+			request(KFACTOR_GET);
+		}
+		else if (flagConfigData == 1 && command == KFACTOR_GET)
+		{
+			txtConfigKFactor.Text = frameNumber().ToString();
+			request(FLOW_DIM_GET);
+		}
+		else if (flagConfigData == 1 && command == FLOW_DIM_GET)
+		{
+			txtConfigFlowDim.Text = cmbFlowDim.Items[frameByte()].ToString();
+			request(FREQ_CUT_GET);
+		}
+		else if (flagConfigData == 1 && command == FREQ_CUT_GET)
+		{
+			txtConfigCutOff.Text = frameNumber().ToString();
+			request(SPEC_GRAV_GET);
+		}
+		else if (flagConfigData == 1 && command == SPEC_GRAV_GET)
+		{
+			txtConfigDensity.Text = frameNumber().ToString();
+			request(SPEC_GRAV_DIM_GET);
+		}
+		else if (flagConfigData == 1 && command == SPEC_GRAV_DIM_GET)
+		{
+			txtConfigDensityDim.Text = cmbSpecGravDim.Items[frameByte()].ToString();
+			request(FLOW_FILTER_GET);
+		}
+		else if (flagConfigData == 1 && command == FLOW_FILTER_GET)
+		{
+			txtConfigFlowFilter.Text = frameByte().ToString();
+			request(AN_MODE_GET);
+		}
+		else if (flagConfigData == 1 && command == AN_MODE_GET)
+		{
+			analog_mode = frameByte();
+			analog_mode_String = cmbAnalogMode.Items[analog_mode].ToString();
+			txtConfigAnalogMode.Text = analog_mode_String;
+			request(ANALOG_END_GET);
+		}
+		else if (flagConfigData == 1 && command == ANALOG_END_GET)
+		{
+			txtConfigFlowFor20mA.Text = frameNumber().ToString();
+			request(OMODE_GET);
+		}
+		else if (flagConfigData == 1 && command == OMODE_GET)
+		{
+			// The mode byte is the index in frmSetupRENRORIX's mode list, except that
+			// SWITCH_NC and SWITCH_NO are switch modes and CORRECTED_FREQUENCY is its Flow entry.
+			digital_mode = frameByte();
+			digital_mode_String = cmbMode.Items[digital_mode == CORRECTED_FREQUENCY ? 3 : Math.Min((int)digital_mode, SWITCH)].ToString();
+			txtConfigDigitalMode.Text = digital_mode_String;
+			request(FSWITCH_GET);
+		}
+		else if (flagConfigData == 1 && command == FSWITCH_GET)
+		{
+			txtConfigSwitchFreq.Text = frameNumber().ToString();
+			request(FHYST_GET);
+		}
+		else if (flagConfigData == 1 && command == FHYST_GET)
+		{
+			txtConfigSwitchHyst.Text = frameNumber().ToString();
+			request(SWITCH_MODE_GET);
+		}
+		else if (flagConfigData == 1 && command == SWITCH_MODE_GET)
+		{
+			txtConfigSwitchMode.Text = cmbSwitchModeRENRORIX.Items[frameByte()].ToString();
+			request(DIGITAL_FULL_SCALE_FLOW_GET);
+		}
+		else if (flagConfigData == 1 && command == DIGITAL_FULL_SCALE_FLOW_GET)
+		{
+			txtConfigFullScaleFlow.Text = frameNumber().ToString();
+			request(OUTPUT_FREQ_ON_20mA_GET);
+		}
+		else if (flagConfigData == 1 && command == OUTPUT_FREQ_ON_20mA_GET)
+		{
+			txtConfigFullScaleFrequency.Text = frameNumber().ToString();
+			request(GET_LINEAR_FREQ1);
+		}
+		else if (flagConfigData == 1 && command >= GET_LINEAR_FREQ1 && command <= GET_LINEAR_FREQ10)
+		{
+			// A point is its frequency followed by its signed error, as frmLinear1_23 sends it.
+			TextBox[] freq = { txtConfigLinearFreq1, txtConfigLinearFreq2, txtConfigLinearFreq3, txtConfigLinearFreq4, txtConfigLinearFreq5,
+				txtConfigLinearFreq6, txtConfigLinearFreq7, txtConfigLinearFreq8, txtConfigLinearFreq9, txtConfigLinearFreq10 };
+			TextBox[] error = { txtConfigLinearError1, txtConfigLinearError2, txtConfigLinearError3, txtConfigLinearError4, txtConfigLinearError5,
+				txtConfigLinearError6, txtConfigLinearError7, txtConfigLinearError8, txtConfigLinearError9, txtConfigLinearError10 };
+			string point = frameText();
+			int sign = point.LastIndexOfAny(new char[] { '+', '-' });
+			if (sign < 1)
+			{
+				sign = point.Length;
+			}
+			freq[command - GET_LINEAR_FREQ1].Text = textNumber(point.Substring(0, sign)).ToString();
+			error[command - GET_LINEAR_FREQ1].Text = textNumber(point.Substring(sign)).ToString();
+			request(command == GET_LINEAR_FREQ10 ? GET_LIN_ON_OFF : command + 1);
+		}
+		else if (flagConfigData == 1 && command == GET_LIN_ON_OFF)
+		{
+			txtConfigLinOnOff.Text = frameByte() == 0 ? "Off" : "On";
+		}
+		else if (command == COM_MODE_SET || command == COM_MODE_SET_1)
 		{
 			request(cmd);
 		}
@@ -282,10 +464,135 @@ public partial class RS232
 			freq_value_float = (float)frameNumber();
 			txtFreqSingle.Text = freq_value_float.ToString();
 		}
+		else if (command == GET_FREQ)
+		{
+			freq_value_float = (float)frameNumber();
+			txtFreq.Text = freq_value_float.ToString();
+		}
+		else if (command == FLOW_FILTER_GET)
+		{
+			setNum(numFlowFilter, frameByte());
+			request(FLOW_DP_GET);
+		}
+		else if (command == FLOW_DP_GET)
+		{
+			// The device holds 1..4, the byte frmDisplay's confirm button sends for each layout.
+			flow_dp = frameByte();
+			mtxtFlowDecPoint.Text = new string[] { "0000", "000.0", "00.00", "0.000" }[flow_dp - 1];
+			request(KEY_RESET_GET);
+		}
+		else if (command == KEY_RESET_GET)
+		{
+			// A change raises chkKeyReset_CheckedChanged, which sends KEY_RESET_SET with the same
+			// value; its answer is only an acknowledgement, so nothing asks again.
+			chkKeyReset.Checked = frameByte() == 1;
+			request(FLOW_DIM_GET);
+		}
+		else if (command == FLOW_DIM_GET)
+		{
+			setCmb(cmbTotalDim, frameByte());
+		}
+		else if (command == GET_FLOW)
+		{
+			rtxtFlow.Text = frameNumber().ToString();
+			request(GET_TOTAL);
+		}
+		else if (command == GET_TOTAL)
+		{
+			rtxtTotal.Text = frameNumber().ToString();
+			request(GET_TEMP);
+		}
+		else if (command == GET_TEMP)
+		{
+			rtxtTemp.Text = frameNumber().ToString();
+		}
+		else if (command == ANOUT_GET_DAC)
+		{
+			getDAC.Text = getDAC_Calib.Text = frameText();
+		}
+		else if (command == CALIB_DATE_GET_1 && flagConfigData == 0)
+		{
+			txtCalibDate.Text = frameText();
+			request(CALIB_DATE_GET_2);
+		}
+		else if (command == CALIB_DATE_GET_2 && flagConfigData == 0)
+		{
+			txtCalibDate.Text += frameText();
+		}
+		else if (command == CALIB_DATE_SET_1)
+		{
+			progbarCalibStore.PerformStep();
+			send_data(CALIB_DATE_SET_2, DateTime.Now.ToString("yyyy"));
+		}
+		else if (command == CALIB_DATE_SET_2)
+		{
+			progbarCalibStore.PerformStep();
+			send_data(STORE_CALIB, "");
+		}
+		else if (command == STORE_CALIB)
+		{
+			progbarCalibStore.PerformStep();
+			btnCancelCalibStore.Text = "Close";
+			request(CALIB_DATE_GET_1);
+		}
+		else if (flagConfigData == 0 && command >= GET_LINEAR_FREQ1 && command <= GET_LINEAR_FREQ10)
+		{
+			int point = command - GET_LINEAR_FREQ1;
+			string text = frameText().PadRight(4, '0');
+			decimal frequency = textNumber(text.Substring(0, 4));
+			decimal error = textNumber(text.Substring(4));
+			setNum(linearFreqs()[point], frequency);
+			// Rounded to the box's decimals: frmLinear1_23's confirm buttons fit one decimal only.
+			setNum(linearErrors()[point], Math.Round(error, linearErrors()[point].DecimalPlaces));
+			linearFreqSetters[point]((float)frequency);
+			if (point < 9)
+			{
+				linearButtons()[point + 1].Enabled = frequency != 0;
+				if (wt_sw_version != 0x12)
+				{
+					// frmLinear's ValueChanged rules read the Text, which a NumericUpDown updates
+					// only after raising ValueChanged, so the next row is enabled here as they do.
+					linearFreqs()[point + 1].Enabled = linearErrors()[point + 1].Enabled = frequency != 0;
+				}
+				request(command + 1);
+			}
+			else if (wt_sw_version != 0x12)
+			{
+				request(GET_LIN_ON_OFF);
+			}
+		}
+		else if (command == GET_LIN_ON_OFF)
+		{
+			chkLinOnOff.Checked = frameByte() != 0;
+		}
+		else if (progbarLinStore.Visible && (command >= SET_LINEAR_FREQ1 && command <= SET_LIN_ON_OFF || command == STORE_LIN))
+		{
+			progbarLinStore.PerformStep();
+			if (command < SET_LINEAR_FREQ10)
+			{
+				send_SET_LINEAR_FREQ(command - SET_LINEAR_FREQ1 + 2);
+			}
+			else if (command == SET_LINEAR_FREQ10)
+			{
+				setTxBuffer((byte)(chkLinOnOff.Checked ? 1 : 0), DATA_BYTE0);
+				send_data(SET_LIN_ON_OFF, "");
+			}
+			else if (command == SET_LIN_ON_OFF)
+			{
+				send_data(STORE_LIN, "");
+			}
+			else
+			{
+				btnCancelLinStore.Text = "Close";
+			}
+		}
 		else if (command == KFACTOR_FLOWDIM_GET)
 		{
-			setNum(numKFactor, frameNumber(8));
-			setNum(numSetupKFactor, frameNumber(8));
+			// KFACTOR_FLOWDIM_GET and _SET carry the K-factor as text in the first 8 data bytes and
+			// the flow unit's index in DATA_BYTE8.
+			decimal kfactor = textNumber(Encoding.ASCII.GetString(RxBuffer, DATA_BYTE0, 8).TrimEnd('\0'));
+			setNum(numKFactor, kfactor);
+			setNum(numSetupKFactor, kfactor);
 			setCmb(cmbFlowDim, RxBuffer[DATA_BYTE8]);
 			txtSetupFlowDim.Text = lblCalibFlow_On_20mA.Text = lblFullScaleFlowDim.Text = lblDividerDim.Text = cmbFlowDim.Text;
 			request(FREQ_CUT_GET);
@@ -391,10 +698,6 @@ public partial class RS232
 		{
 			setNum(wt_sw_version == 0x12 ? numSwitchHystWT : numSwitchHystRENRORIX, frameNumber());
 		}
-		else if (command == ANOUT_GET_DAC)
-		{
-			getDAC.Text = frameText();
-		}
 		else if (storeValue(command) != null)
 		{
 			int[] commands = storeCommands();
@@ -413,16 +716,50 @@ public partial class RS232
 	}
 
 	/// <summary>
-	/// The number in the first count data bytes of the last frame. KFACTOR_FLOWDIM_GET and _SET
-	/// carry the K-factor as text in the first 8 data bytes and the flow unit's index in DATA_BYTE8.
+	/// The point controls of the linearization form in use: frmLinear1_23's set on version 0x12,
+	/// frmLinear's otherwise. Row 1 has no button.
 	/// </summary>
-	private static decimal frameNumber(int count)
+	private static NumericUpDown[] linearFreqs()
 	{
-		decimal value;
-		decimal.TryParse(Encoding.ASCII.GetString(RxBuffer, DATA_BYTE0, count).TrimEnd('\0', ' '), NumberStyles.Float, CultureInfo.InvariantCulture, out value);
-		return value;
+		return wt_sw_version == 0x12
+			? new NumericUpDown[] { numLinearFreq1_23_1, numLinearFreq1_23_2, numLinearFreq1_23_3, numLinearFreq1_23_4, numLinearFreq1_23_5, numLinearFreq1_23_6, numLinearFreq1_23_7, numLinearFreq1_23_8, numLinearFreq1_23_9, numLinearFreq1_23_10 }
+			: new NumericUpDown[] { numLinearFreq1, numLinearFreq2, numLinearFreq3, numLinearFreq4, numLinearFreq5, numLinearFreq6, numLinearFreq7, numLinearFreq8, numLinearFreq9, numLinearFreq10 };
 	}
 
+	private static NumericUpDown[] linearErrors()
+	{
+		return wt_sw_version == 0x12
+			? new NumericUpDown[] { numLinearError1_23_1, numLinearError1_23_2, numLinearError1_23_3, numLinearError1_23_4, numLinearError1_23_5, numLinearError1_23_6, numLinearError1_23_7, numLinearError1_23_8, numLinearError1_23_9, numLinearError1_23_10 }
+			: new NumericUpDown[] { numLinearError1, numLinearError2, numLinearError3, numLinearError4, numLinearError5, numLinearError6, numLinearError7, numLinearError8, numLinearError9, numLinearError10 };
+	}
+
+	private static Button[] linearButtons()
+	{
+		return wt_sw_version == 0x12
+			? new Button[] { null, btnFreq1_23_2, btnFreq1_23_3, btnFreq1_23_4, btnFreq1_23_5, btnFreq1_23_6, btnFreq1_23_7, btnFreq1_23_8, btnFreq1_23_9, btnFreq1_23_10 }
+			: new Button[] { null, btnFreq2, btnFreq3, btnFreq4, btnFreq5, btnFreq6, btnFreq7, btnFreq8, btnFreq9, btnFreq10 };
+	}
+
+	private static readonly Action<float>[] linearFreqSetters = { setLinearFreq1, setLinearFreq2, setLinearFreq3, setLinearFreq4, setLinearFreq5, setLinearFreq6, setLinearFreq7, setLinearFreq8, setLinearFreq9, setLinearFreq10 };
+
+	/// <summary>
+	/// Sends frmLinear's point (1 to 10) with SET_LINEAR_FREQ1..10 in the text form the device
+	/// answers: four frequency digits, then the signed error, e.g. "0250+2.5", with as many
+	/// decimals (two, or one from 10 %) as the nine data bytes hold. The frequency is recorded with
+	/// setLinearFreqN, as frmLinear1_23's buttons do. The values are read from the Text, which
+	/// frmLinear checks and Load fills.
+	/// </summary>
+	public static void send_SET_LINEAR_FREQ(int point)
+	{
+		decimal frequency = Decimal.Round(textNumber(linearFreqs()[point - 1].Text));
+		decimal error = textNumber(linearErrors()[point - 1].Text);
+		linearFreqSetters[point - 1]((float)frequency);
+		send_data(SET_LINEAR_FREQ1 + point - 1, frequency.ToString("0000") + Math.Round(error, Math.Abs(error) < 10 ? 2 : 1).ToString("+0.0#;-0.0#", CultureInfo.InvariantCulture));
+	}
+
+	/// <summary>
+	/// A value sent as text with a '.' decimal point.
+	/// </summary>
 	private static string number(NumericUpDown num)
 	{
 		return num.Value.ToString(CultureInfo.InvariantCulture);

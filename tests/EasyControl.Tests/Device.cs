@@ -16,7 +16,7 @@ namespace EasyControl.Tests
     public class Device : IDisposable
     {
         public static readonly string Root = FindRoot();
-        public readonly string Port = "/dev/ttyUSB" + (90 + Process.GetCurrentProcess().Id % 9);
+        public readonly string Port = "/dev/ttyUSB" + Process.GetCurrentProcess().Id;
         public readonly string DataFile = Path.GetTempFileName();
         public readonly Form1 Form;
         private readonly Process socat;
@@ -97,6 +97,7 @@ namespace EasyControl.Tests
             Form.Dispose();
             device.Kill();
             socat.Kill();
+            File.Delete(Port);
         }
     }
 
@@ -135,6 +136,30 @@ namespace EasyControl.Tests
         {
             owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                 .Invoke(owner, new object[] { owner, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs open and returns the text of the first message box it shows, closing the box.
+        /// </summary>
+        public static string Message(Action open)
+        {
+            string text = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault();
+                if (top != null && top.GetType().Name == "MessageBoxForm")
+                {
+                    timer.Stop();
+                    text = Get<string>(top, "msgbox_text");
+                    top.Close();
+                }
+            };
+            timer.Start();
+            open();
+            WaitFor(() => text != null);
+            timer.Stop();
+            return text;
         }
 
         /// <summary>

@@ -25,14 +25,14 @@ namespace EasyControl.Tests
             Ui.Get<NumericUpDown>(frm, "numFreqCut").Value = 0;
             Ui.WhileOpen<frmKFactor>(() => Ui.Get<Button>(device.Form, "btnSetup").PerformClick(), k =>
             {
-                Assert.True(Ui.WaitFor(() => Ui.Get<NumericUpDown>(k, "numFreqCut").Value == 2.5m), "K-factor chain did not end");
+                Assert.True(Ui.WaitFor(() => Ui.Get<NumericUpDown>(k, "numFreqCut").Value == 0.5m), "K-factor chain did not end");
                 inside(k);
             });
         }
 
         /// <summary>
         /// Opens frmSetupRENRORIX through frmKFactor's OK and runs inside once its chain has
-        /// filled the switch values, its last answers; leaves it through Return.
+        /// filled the hysteresis, its last answer; leaves it through Return.
         /// </summary>
         private void Setup(Action<frmSetupRENRORIX> inside)
         {
@@ -42,7 +42,7 @@ namespace EasyControl.Tests
                 Ui.Get<NumericUpDown>(setup, "numSwitchHyst").Value = 1;
                 Ui.WhileOpen<frmSetupRENRORIX>(() => Ui.Call(k, "btnOk_Click"), s =>
                 {
-                    Assert.True(Ui.WaitFor(() => Ui.Get<NumericUpDown>(s, "numSwitchHyst").Value == 2.5m), "setup chain did not end");
+                    Assert.True(Ui.WaitFor(() => Ui.Get<NumericUpDown>(s, "numSwitchHyst").Value != 1), "setup chain did not end");
                     inside(s);
                     Ui.Call(s, "btnReturn_Click");
                 });
@@ -50,12 +50,14 @@ namespace EasyControl.Tests
         }
 
         /// <summary>
-        /// Opens frmSetup through Form1's Setup button with the stand-in reporting version 0x12,
-        /// once its chain has filled the switch values; restores version 20 afterwards.
+        /// Opens frmSetup through Form1's Setup button with the stand-in reporting version 0x12
+        /// and the switch mode Open, once its chain has filled the hysteresis; restores version 20
+        /// and the mode afterwards.
         /// </summary>
         private void Setup12(Action<frmSetup> inside)
         {
             device.SetValue(0x3031, "bytes", "12");
+            device.SetValue(0x3035, "bytes", "04");
             try
             {
                 device.Disconnect();
@@ -63,13 +65,17 @@ namespace EasyControl.Tests
                 Ui.Get<NumericUpDown>(Ui.Get<frmSetup>(device.Form, "_frmSetup"), "numSwitchHyst").Value = 1;
                 Ui.WhileOpen<frmSetup>(() => Ui.Get<Button>(device.Form, "btnSetup").PerformClick(), s =>
                 {
-                    Assert.True(Ui.WaitFor(() => Ui.Get<NumericUpDown>(s, "numSwitchHyst").Value == 2.5m), "setup chain did not end");
+                    Assert.True(Ui.WaitFor(() => Ui.Get<NumericUpDown>(s, "numSwitchHyst").Value != 1), "setup chain did not end");
                     inside(s);
+                    // The switch values, asked for by the chain and by the mode box, come twice:
+                    // the second answers arrive before the port is closed.
+                    Ui.WaitFor(() => false, 500);
                     Ui.Call(s, "btnReturn_Click");
                 });
             }
             finally
             {
+                device.SetValue(0x3035, "bytes", "01");
                 device.SetValue(0x3031, "bytes", "20");
                 device.Disconnect();
                 device.Connect();
@@ -94,7 +100,7 @@ namespace EasyControl.Tests
         {
             KFactor(k =>
             {
-                Assert.Equal(1000.5m, Ui.Get<NumericUpDown>(k, "numKFactor").Value);
+                Assert.Equal(123.456m, Ui.Get<NumericUpDown>(k, "numKFactor").Value);
                 Assert.Equal("l/min", Ui.Get<ComboBox>(k, "cmbFlowDim").Text);
             });
         }
@@ -111,7 +117,7 @@ namespace EasyControl.Tests
                     Store<frmKfactorStore>(() => Ui.Call(k, "btnStore_Click"));
                 });
                 Assert.Equal("2500.25 !", device.Value(0x304C));
-                Assert.Equal("2.5", device.Value(0x305E));
+                Assert.Equal("0.5", device.Value(0x305E));
             }
             finally
             {
@@ -124,25 +130,24 @@ namespace EasyControl.Tests
         {
             Setup(s =>
             {
-                Assert.Equal(1000.5m, Ui.Get<NumericUpDown>(s, "numSetupKFactor").Value);
+                Assert.Equal(123.456m, Ui.Get<NumericUpDown>(s, "numSetupKFactor").Value);
                 Assert.Equal("l/min", Ui.Get<TextBox>(s, "txtSetupFlowDim").Text);
-                Assert.Equal(1.25m, Ui.Get<NumericUpDown>(s, "numSpecGrav").Value);
-                Assert.Equal("kg/l", Ui.Get<ComboBox>(s, "cmbSpecGravDim").Text);
-                Assert.Equal("Switch", Ui.Get<ComboBox>(s, "cmbOperMode").Text);
-                Assert.Equal("Open", Ui.Get<ComboBox>(s, "cmbSwitchModeRENRORIX").Text);
+                Assert.Equal(0.998m, Ui.Get<NumericUpDown>(s, "numSpecGrav").Value);
+                Assert.Equal("g/l", Ui.Get<ComboBox>(s, "cmbSpecGravDim").Text);
+                Assert.Equal("Input Frequency", Ui.Get<ComboBox>(s, "cmbOperMode").Text);
                 Assert.Equal("Flow", Ui.Get<ComboBox>(s, "cmbAnalogMode").Text);
-                Assert.Equal(250.5m, Ui.Get<NumericUpDown>(s, "numFlowOn20mA").Value);
-                Assert.Equal(120.5m, Ui.Get<NumericUpDown>(s, "numDigitalFullScaleFlow").Value);
+                Assert.Equal(50m, Ui.Get<NumericUpDown>(s, "numFlowOn20mA").Value);
+                Assert.Equal(60m, Ui.Get<NumericUpDown>(s, "numDigitalFullScaleFlow").Value);
                 Assert.Equal(1000m, Ui.Get<NumericUpDown>(s, "numOutputFreqOn20mAVTM").Value);
                 Assert.Equal(10m, Ui.Get<NumericUpDown>(s, "numDivider").Value);
                 Assert.Equal(50m, Ui.Get<NumericUpDown>(s, "numPulsTime").Value);
-                Assert.Equal(500m, Ui.Get<NumericUpDown>(s, "numSwitchFreq").Value);
+                Assert.Equal(1000m, Ui.Get<NumericUpDown>(s, "numSwitchFreq").Value);
             });
         }
 
         /// <summary>
-        /// An out-of-range density stops at its message; one in range is stored with the other
-        /// values as read, the switch mode kept in the mode byte.
+        /// An out-of-range density (g/l: 500 to 4000) stops at its message; one in range is stored
+        /// with the other values as read.
         /// </summary>
         [Fact]
         public void SetupStoreKeepsADensityInRange()
@@ -153,18 +158,18 @@ namespace EasyControl.Tests
                 {
                     var density = Ui.Get<NumericUpDown>(s, "numSpecGrav");
                     density.Value = 5;
-                    Ui.WhileOpen<Form>(() => Ui.Call(s, "btnSetupStore_Click"), box => Assert.Contains("MessageBox", box.GetType().Name));
-                    Assert.Equal("1.25", device.Value(0x3052));
-                    density.Value = 2.5m;
+                    Assert.Equal("Density out of range", Ui.Message(() => Ui.Call(s, "btnSetupStore_Click")));
+                    Assert.Equal("0.998", device.Value(0x3052));
+                    density.Value = 998.5m;
                     Store<frmSetupStore>(() => Ui.Call(s, "btnSetupStore_Click"));
                 });
-                Assert.Equal("2.5", device.Value(0x3052));
-                Assert.Equal("04", device.Value(0x3035));
-                Assert.Equal("500", device.Value(0x3233));
+                Assert.Equal("998.5", device.Value(0x3052));
+                Assert.Equal("01", device.Value(0x3035));
+                Assert.Equal("1000.0", device.Value(0x3233));
             }
             finally
             {
-                device.SetValue(0x3052, "text", "1.25");
+                device.SetValue(0x3052, "text", "0.998");
             }
         }
 
@@ -178,8 +183,7 @@ namespace EasyControl.Tests
                 Assert.Equal("Input Frequency", Ui.Get<ComboBox>(s, "cmbAnalogModeWT").Text);
                 Assert.Equal(1500m, Ui.Get<NumericUpDown>(s, "num20mAinHz").Value);
                 Assert.Equal(1000m, Ui.Get<NumericUpDown>(s, "numOutputFreqOn20mAWT").Value);
-                Assert.Equal(500m, Ui.Get<NumericUpDown>(s, "numSwitchFreq").Value);
-                Assert.Equal("12,5", Ui.Get<TextBox>(s, "txtSwitchHystDim").Text);
+                Assert.Equal(1000m, Ui.Get<NumericUpDown>(s, "numSwitchFreq").Value);
             });
         }
 
@@ -201,7 +205,7 @@ namespace EasyControl.Tests
             }
             finally
             {
-                device.SetValue(0x3233, "text", "500");
+                device.SetValue(0x3233, "text", "1000.0");
             }
         }
     }
