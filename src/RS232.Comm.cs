@@ -193,6 +193,7 @@ public partial class RS232
 			myCommTimer.Stop();
 			deviceAliveTimer.Stop();
 			myTimer.Stop();
+			resetRx();
 			return;
 		}
 		try
@@ -386,6 +387,8 @@ public partial class RS232
 			digital_mode = frameByte();
 			digital_mode_String = cmbMode.Items[digital_mode == CORRECTED_FREQUENCY ? 3 : Math.Min((int)digital_mode, SWITCH)].ToString();
 			txtConfigDigitalMode.Text = digital_mode_String;
+			// The switch mode travels in the same byte, as frmSetupRENRORIX's btnSwitchMode sends it.
+			txtConfigSwitchMode.Text = digital_mode == SWITCH_NC || digital_mode == SWITCH_NO ? cmbSwitchModeRENRORIX.Items[digital_mode - SWITCH_NC].ToString() : "";
 			request(FSWITCH_GET);
 		}
 		else if (flagConfigData == 1 && command == FSWITCH_GET)
@@ -396,11 +399,6 @@ public partial class RS232
 		else if (flagConfigData == 1 && command == FHYST_GET)
 		{
 			txtConfigSwitchHyst.Text = frameNumber().ToString();
-			request(SWITCH_MODE_GET);
-		}
-		else if (flagConfigData == 1 && command == SWITCH_MODE_GET)
-		{
-			txtConfigSwitchMode.Text = cmbSwitchModeRENRORIX.Items[frameByte()].ToString();
 			request(DIGITAL_FULL_SCALE_FLOW_GET);
 		}
 		else if (flagConfigData == 1 && command == DIGITAL_FULL_SCALE_FLOW_GET)

@@ -31,8 +31,10 @@ for first in (0x313D, 0x3143, 0x3149):  # device descriptions: SET_1..3 -> GET_1
 for point in range(10):  # linearization points: GET = SET + 0x100
     SET_TO_GET[0x3631 + point] = 0x3731 + point
     SET_TO_GET[0x3641 + point] = 0x3741 + point
-# requests answered with another code's value
-SAME_AS = {0x3030: 0x3042}  # IDENT answers the device name
+# requests answered with another code's value, or with a part of it: code -> (code, from, to)
+SAME_AS = {0x3030: (0x3042, 0, 9),  # IDENT answers the device name
+           0x304A: (0x304C, 0, 8),  # the K-factor and the flow unit are kept by KFACTOR_FLOWDIM
+           0x3050: (0x304C, 8, 9)}
 
 
 def crc(frame):
@@ -82,7 +84,8 @@ class Device:
             self.values[SET_TO_GET[code]] = data
             self.save()
             return data
-        return self.values.get(SAME_AS.get(code, code), bytes(9))
+        source, first, last = SAME_AS.get(code, (code, 0, 9))
+        return self.values.get(source, bytes(9))[first:last].ljust(9, b"\0")
 
 
 def frame(code, data):

@@ -60,7 +60,7 @@ namespace EasyControl.Tests
         [Fact]
         public void DisplaySettingsAreReadAndWritten()
         {
-            device.SetValue(0x3050, "bytes", "22");
+            device.SetValue(0x304C, "text", "123.456 \"");
             Open<frmDisplay>("btnDisplayValues_Click", dialog =>
             {
                 var filter = Ui.Get<NumericUpDown>(dialog, "numFlowFilter");
@@ -92,6 +92,7 @@ namespace EasyControl.Tests
                 Assert.Equal("Warning: input error", warning);
                 Assert.True(Ui.WaitFor(() => decPoint.Text == "00.00"), decPoint.Text);
             });
+            device.SetValue(0x304C, "text", "123.456 !");
         }
     }
 }
