@@ -81,7 +81,7 @@ namespace EasyControl.Tests
                 {
                     Ui.Get<Button>(store, "btnOk").PerformClick();
                     Assert.True(Ui.WaitFor(() => !store.Visible), "store dialog still open");
-                    Assert.Equal(4, Ui.Get<ProgressBar>(store, "progressCalibStore").Value);
+                    Assert.Equal(4, Ui.Get<ProgressBar>(store, "progressStore").Value);
                     var date = Ui.Get<TextBox>(calibrate, "txtCalibrationDate");
                     Assert.True(Ui.WaitFor(() => date.Text == DateTime.Now.ToString("dd.MM.yyyy")), date.Text);
                 }));

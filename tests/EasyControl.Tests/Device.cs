@@ -127,15 +127,37 @@ namespace EasyControl.Tests
             return true;
         }
 
+        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        /// <summary>
+        /// A field of owner, declared by its class or a base class.
+        /// </summary>
         public static T Get<T>(object owner, string field)
         {
-            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+            for (Type type = owner.GetType(); ; type = type.BaseType)
+            {
+                FieldInfo info = type.GetField(field, Members);
+                if (info != null)
+                {
+                    return (T)info.GetValue(owner);
+                }
+            }
         }
 
+        /// <summary>
+        /// Calls an event handler of owner, declared by its class or a base class.
+        /// </summary>
         public static void Call(object owner, string handler)
         {
-            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .Invoke(owner, new object[] { owner, EventArgs.Empty });
+            for (Type type = owner.GetType(); ; type = type.BaseType)
+            {
+                MethodInfo info = type.GetMethod(handler, Members);
+                if (info != null)
+                {
+                    info.Invoke(owner, new object[] { owner, EventArgs.Empty });
+                    return;
+                }
+            }
         }
 
         /// <summary>

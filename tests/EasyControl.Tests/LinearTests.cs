@@ -67,7 +67,7 @@ namespace EasyControl.Tests
                     {
                         Ui.Get<Button>(store, "btnOk").PerformClick();
                         Assert.True(Ui.WaitFor(() => Ui.Get<Button>(store, "btnCancel").Text == "Close"), "store did not end");
-                        Assert.Equal(13, Ui.Get<ProgressBar>(store, "progressLinStore").Value);
+                        Assert.Equal(13, Ui.Get<ProgressBar>(store, "progressStore").Value);
                     });
                 });
                 Assert.Equal("0550-1.2", device.Value(0x3735));
