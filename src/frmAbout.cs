@@ -1,7 +1,6 @@
 namespace EasyControl
 {
     using System;
-    using System.ComponentModel;
     using System.Drawing;
     using System.Reflection;
     using System.Windows.Forms;
@@ -11,7 +10,6 @@ namespace EasyControl
         private Label lblName;
         private Label lblVersion;
         private Button btnOk;
-        private Container components = null;
 
         public frmAbout()
         {
@@ -19,33 +17,6 @@ namespace EasyControl
             AssemblyName assembly = Assembly.GetExecutingAssembly().GetName();
             this.lblName.Text = assembly.Name;
             this.lblVersion.Text = "Version " + assembly.Version;
-        }
-
-        private void DisposeComponents()
-        {
-            if (this.components != null)
-            {
-                this.components.Dispose();
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                try
-                {
-                    this.DisposeComponents();
-                }
-                finally
-                {
-                    base.Dispose(true);
-                }
-            }
-            else
-            {
-                base.Dispose(false);
-            }
         }
 
         private void InitializeComponent()

@@ -1,7 +1,6 @@
 namespace EasyControl
 {
     using System;
-    using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
 
@@ -11,7 +10,6 @@ namespace EasyControl
         private ComboBox cmbSerial;
         private Button btnOk;
         private Button btnCancel;
-        private Container components = null;
 
         public frmSerial()
         {
@@ -21,33 +19,6 @@ namespace EasyControl
         public ComboBox getCmbSerial()
         {
             return this.cmbSerial;
-        }
-
-        private void DisposeComponents()
-        {
-            if (this.components != null)
-            {
-                this.components.Dispose();
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                try
-                {
-                    this.DisposeComponents();
-                }
-                finally
-                {
-                    base.Dispose(true);
-                }
-            }
-            else
-            {
-                base.Dispose(false);
-            }
         }
 
         private void InitializeComponent()

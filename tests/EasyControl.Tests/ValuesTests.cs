@@ -75,21 +75,7 @@ namespace EasyControl.Tests
                 Assert.True(Ui.WaitFor(() => device.Value(0x3062) == "09"), device.Value(0x3062));
 
                 decPoint.Text = "00,00";
-                string warning = null;
-                var timer = new Timer { Interval = 50 };
-                timer.Tick += (s, e) =>
-                {
-                    Form top = Application.OpenForms.Cast<Form>().Last();
-                    if (top != dialog)
-                    {
-                        timer.Stop();
-                        warning = Ui.Get<string>(top, "msgbox_text");
-                        top.Close();
-                    }
-                };
-                timer.Start();
-                Ui.Call(dialog, "btnFlowDecPoint_Click");
-                Assert.Equal("Warning: input error", warning);
+                Assert.Equal("Warning: input error", Ui.Message(() => Ui.Call(dialog, "btnFlowDecPoint_Click")));
                 Assert.True(Ui.WaitFor(() => decPoint.Text == "00.00"), decPoint.Text);
             });
             device.SetValue(0x304C, "text", "123.456 !");
