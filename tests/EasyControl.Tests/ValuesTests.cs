@@ -1,6 +1,5 @@
 namespace EasyControl.Tests
 {
-    using System.Linq;
     using System.Windows.Forms;
     using Xunit;
 
