@@ -732,7 +732,7 @@ namespace EasyControl
 
         private void searchDevices_Click(object sender, EventArgs e)
         {
-            this.lstDevices.DataSource = SerialPort.GetPortNames();
+            this.btnSearchDevices_Click(sender, e);
         }
 
         private void disconnectToolStripMenuItem_Click(object sender, EventArgs e)

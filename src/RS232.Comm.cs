@@ -508,12 +508,12 @@ public partial class RS232
 		{
 			getDAC.Text = getDAC_Calib.Text = frameText();
 		}
-		else if (command == CALIB_DATE_GET_1 && flagConfigData == 0)
+		else if (command == CALIB_DATE_GET_1)
 		{
 			txtCalibDate.Text = frameText();
 			request(CALIB_DATE_GET_2);
 		}
-		else if (command == CALIB_DATE_GET_2 && flagConfigData == 0)
+		else if (command == CALIB_DATE_GET_2)
 		{
 			txtCalibDate.Text += frameText();
 		}
@@ -533,7 +533,7 @@ public partial class RS232
 			btnCancelCalibStore.Text = "Close";
 			request(CALIB_DATE_GET_1);
 		}
-		else if (flagConfigData == 0 && command >= GET_LINEAR_FREQ1 && command <= GET_LINEAR_FREQ10)
+		else if (command >= GET_LINEAR_FREQ1 && command <= GET_LINEAR_FREQ10)
 		{
 			int point = command - GET_LINEAR_FREQ1;
 			string text = frameText().PadRight(4, '0');
@@ -715,7 +715,7 @@ public partial class RS232
 
 	/// <summary>
 	/// The point controls of the linearization form in use: frmLinear1_23's set on version 0x12,
-	/// frmLinear's otherwise. Row 1 has no button.
+	/// frmLinear's otherwise.
 	/// </summary>
 	private static NumericUpDown[] linearFreqs()
 	{
@@ -731,6 +731,9 @@ public partial class RS232
 			: new NumericUpDown[] { numLinearError1, numLinearError2, numLinearError3, numLinearError4, numLinearError5, numLinearError6, numLinearError7, numLinearError8, numLinearError9, numLinearError10 };
 	}
 
+	/// <summary>
+	/// Row 1's button is not handed to RS232.
+	/// </summary>
 	private static Button[] linearButtons()
 	{
 		return wt_sw_version == 0x12

@@ -76,21 +76,15 @@ namespace EasyControl
 
         /// <summary>
         /// Hands the chosen port to the owner, Form1, and enables Com > Connect. With nothing
-        /// chosen nothing changes; while connected setComPort throws, so the port is left as it is.
+        /// chosen nothing changes. Com > Serial Port is disabled while connected, so the port is
+        /// only set while disconnected.
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e)
         {
             if (this.cmbSerial.SelectedItem != null)
             {
-                try
-                {
-                    ((Form1)base.Owner).setComPort(this.cmbSerial.SelectedItem.ToString());
-                    ((Form1)base.Owner).setMnuComConnect(true);
-                }
-                catch (Exception exception)
-                {
-                    MessageBox.Show("Error: " + exception.Message);
-                }
+                ((Form1)base.Owner).setComPort(this.cmbSerial.SelectedItem.ToString());
+                ((Form1)base.Owner).setMnuComConnect(true);
             }
         }
     }

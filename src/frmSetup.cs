@@ -912,12 +912,11 @@ namespace EasyControl
 			// changes which codes get sent.
 			if(val_ == 3)
 				val_ = 5;
-			// The mode byte goes into transmit buffer slot 7 before the command is sent; the same
-			// value also travels as text in send_data.
+			// The mode byte goes into transmit buffer slot 7 before the command is sent.
 			RS232.setTxBuffer(val_,7);
 			byte val2_;
 			val2_ = val_;
-			RS232.send_data(0x3034, val2_.ToString());
+			RS232.send_data(0x3034, "");
 		}
 
 		private void btnAnalogModeConfirm_Click(object sender, System.EventArgs e)
@@ -930,7 +929,7 @@ namespace EasyControl
 			// Convert.ToByte throws OverflowException when nothing is selected, because
 			// SelectedIndex is then -1.
 			RS232.setTxBuffer(System.Convert.ToByte(val_), 7);
-			RS232.send_data(0x3038, val2_.ToString());
+			RS232.send_data(0x3038, "");
 		}
 
 		private void btnSwitchMode_Click(object sender, System.EventArgs e)
@@ -943,7 +942,7 @@ namespace EasyControl
 			val_ = (decimal)(this.cmbSwitchMode.SelectedIndex + 0x03);
 			val2_ = val_;
 			RS232.setTxBuffer(System.Convert.ToByte(val_), 7);
-			RS232.send_data(0x3034, val2_.ToString());
+			RS232.send_data(0x3034, "");
 		}
 
 		/// <summary>

@@ -6,7 +6,7 @@ namespace EasyControl
     public class frmSetupStore : frmStore
     {
         public frmSetupStore()
-            : base("Store Setup", 15, () => RS232.send_data(0x304d, ""))
+            : base("Store Setup", 15, () => RS232.send_data(RS232.ANALOG_END_SET, ""))
         {
             RS232.initProgBarSetupStore(this.progressStore);
             RS232.initBtnCancelSetupStore(this.btnCancel);
