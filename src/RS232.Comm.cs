@@ -11,8 +11,8 @@ namespace EasyControl {
 /// - A frame is RxBufLen (18) bytes: SYN, STX, LEN, SRC, DST, CMD_BYTE0 (high byte of the
 ///   command), CMD_BYTE1 (low byte), DATA_BYTE0..8, ACCESS, CRC. LEN holds the frame length, 18.
 /// - The CRC starts at 0x49 and is XORed with each of the TxBufLen bytes before CRC_BYTE.
-/// - Numbers travel as ASCII text with a '.' decimal point, texts as ASCII, modes as one byte in
-///   DATA_BYTE0. A GET is answered with the same command code and the value in the data bytes;
+/// - Numbers travel as ASCII text with a '.' decimal point, texts one byte a character (Latin-1),
+///   modes as one byte in DATA_BYTE0. A GET is answered with the same command code and the value in the data bytes;
 ///   a SET, mode, echo or store command is answered with its own code.
 /// </summary>
 public class TxFrame
@@ -213,7 +213,7 @@ public partial class RS232
 	/// </summary>
 	private static string frameText()
 	{
-		return Encoding.ASCII.GetString(RxBuffer, DATA_BYTE0, ACCESS_BYTE - DATA_BYTE0).TrimEnd('\0', ' ');
+		return Encoding.GetEncoding(28591).GetString(RxBuffer, DATA_BYTE0, ACCESS_BYTE - DATA_BYTE0).TrimEnd('\0', ' ');
 	}
 
 	private static decimal frameNumber()
@@ -309,7 +309,7 @@ public partial class RS232
 		{
 			// frmConfigData's read-out starts here (Form1 sets cmd to DEVICE_DESCR_1_GET_1).
 			TextBox description = configDescription(command);
-			string part = Encoding.ASCII.GetString(RxBuffer, DATA_BYTE0, ACCESS_BYTE - DATA_BYTE0).TrimEnd('\0');
+			string part = Encoding.GetEncoding(28591).GetString(RxBuffer, DATA_BYTE0, ACCESS_BYTE - DATA_BYTE0).TrimEnd('\0');
 			description.Text = ((command - DEVICE_DESCR_1_GET_1) % 6 == 0 ? "" : description.Text) + part;
 			request(command == DEVICE_DESCR_3_GET_3 ? DEVICE_GET : (command - DEVICE_DESCR_1_SET_1) % 3 == 2 ? command + 4 : command + 1);
 		}
