@@ -12,8 +12,8 @@ namespace EasyControl {
 ///   command), CMD_BYTE1 (low byte), DATA_BYTE0..8, ACCESS, CRC. LEN holds the frame length, 18.
 /// - The CRC starts at 0x49 and is XORed with each of the TxBufLen bytes before CRC_BYTE.
 /// - Numbers travel as ASCII text with a '.' decimal point, texts one byte a character (Latin-1),
-///   modes as one byte in DATA_BYTE0. A GET is answered with the same command code and the value in the data bytes;
-///   a SET, mode, echo or store command is answered with its own code.
+///   modes as one byte in DATA_BYTE0. A GET is answered with the same command code and the
+///   value in the data bytes; a SET, mode, echo or store command is answered with its own code.
 /// </summary>
 public class TxFrame
 {
