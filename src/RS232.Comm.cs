@@ -221,6 +221,15 @@ public partial class RS232
 		return textNumber(frameText());
 	}
 
+	/// <summary>
+	/// A linearization point as the forms send it: four frequency digits, then the signed error.
+	/// </summary>
+	private static decimal[] framePoint()
+	{
+		string text = frameText().PadRight(4, '0');
+		return new decimal[] { textNumber(text.Substring(0, 4)), textNumber(text.Substring(4)) };
+	}
+
 	private static byte frameByte()
 	{
 		return RxBuffer[DATA_BYTE0];
@@ -413,19 +422,13 @@ public partial class RS232
 		}
 		else if (flagConfigData == 1 && command >= GET_LINEAR_FREQ1 && command <= GET_LINEAR_FREQ10)
 		{
-			// A point is its frequency followed by its signed error, as frmLinear1_23 sends it.
 			TextBox[] freq = { txtConfigLinearFreq1, txtConfigLinearFreq2, txtConfigLinearFreq3, txtConfigLinearFreq4, txtConfigLinearFreq5,
 				txtConfigLinearFreq6, txtConfigLinearFreq7, txtConfigLinearFreq8, txtConfigLinearFreq9, txtConfigLinearFreq10 };
 			TextBox[] error = { txtConfigLinearError1, txtConfigLinearError2, txtConfigLinearError3, txtConfigLinearError4, txtConfigLinearError5,
 				txtConfigLinearError6, txtConfigLinearError7, txtConfigLinearError8, txtConfigLinearError9, txtConfigLinearError10 };
-			string point = frameText();
-			int sign = point.LastIndexOfAny(new char[] { '+', '-' });
-			if (sign < 1)
-			{
-				sign = point.Length;
-			}
-			freq[command - GET_LINEAR_FREQ1].Text = textNumber(point.Substring(0, sign)).ToString();
-			error[command - GET_LINEAR_FREQ1].Text = textNumber(point.Substring(sign)).ToString();
+			decimal[] point = framePoint();
+			freq[command - GET_LINEAR_FREQ1].Text = point[0].ToString();
+			error[command - GET_LINEAR_FREQ1].Text = point[1].ToString();
 			request(command == GET_LINEAR_FREQ10 ? GET_LIN_ON_OFF : command + 1);
 		}
 		else if (flagConfigData == 1 && command == GET_LIN_ON_OFF)
@@ -536,9 +539,8 @@ public partial class RS232
 		else if (command >= GET_LINEAR_FREQ1 && command <= GET_LINEAR_FREQ10)
 		{
 			int point = command - GET_LINEAR_FREQ1;
-			string text = frameText().PadRight(4, '0');
-			decimal frequency = textNumber(text.Substring(0, 4));
-			decimal error = textNumber(text.Substring(4));
+			decimal frequency = framePoint()[0];
+			decimal error = framePoint()[1];
 			setNum(linearFreqs()[point], frequency);
 			// Rounded to the box's decimals: frmLinear1_23's confirm buttons fit one decimal only.
 			setNum(linearErrors()[point], Math.Round(error, linearErrors()[point].DecimalPlaces));
