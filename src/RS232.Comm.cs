@@ -565,7 +565,7 @@ public partial class RS232
 		{
 			chkLinOnOff.Checked = frameByte() != 0;
 		}
-		else if (progbarLinStore.Visible && (command >= SET_LINEAR_FREQ1 && command <= SET_LIN_ON_OFF || command == STORE_LIN))
+		else if (storing(progbarLinStore) && (command >= SET_LINEAR_FREQ1 && command <= SET_LIN_ON_OFF || command == STORE_LIN))
 		{
 			progbarLinStore.PerformStep();
 			if (command < SET_LINEAR_FREQ10)
@@ -702,7 +702,7 @@ public partial class RS232
 		{
 			int[] commands = storeCommands();
 			int next = Array.IndexOf(commands, command) + 1;
-			ProgressBar progbar = progbarKfactorStore.Visible ? progbarKfactorStore : progbarSetupStore;
+			ProgressBar progbar = storing(progbarKfactorStore) ? progbarKfactorStore : progbarSetupStore;
 			progbar.PerformStep();
 			if (next < commands.Length)
 			{
@@ -777,16 +777,25 @@ public partial class RS232
 	}
 
 	/// <summary>
+	/// A store dialog is storing while its progress bar shows. A dialog closed twice is disposed,
+	/// and its bar, left without a parent, keeps answering Visible.
+	/// </summary>
+	private static bool storing(ProgressBar progbar)
+	{
+		return progbar.Visible && !progbar.IsDisposed;
+	}
+
+	/// <summary>
 	/// The SET commands of the store dialog whose progress bar shows, in the order they are sent;
 	/// the last is its STORE command. Empty while no store dialog is storing.
 	/// </summary>
 	private static int[] storeCommands()
 	{
-		if (progbarKfactorStore.Visible)
+		if (storing(progbarKfactorStore))
 		{
 			return new int[] { KFACTOR_FLOWDIM_SET, FREQ_CUT_SET, STORE_KFACTOR };
 		}
-		if (progbarSetupStore.Visible)
+		if (storing(progbarSetupStore))
 		{
 			return new int[] { ANALOG_END_SET, SPEC_GRAV_SET, SPEC_GRAV_DIM_SET, TEMP_DIM_SET, TEMP_FILTER_SET, TIME_FILTER_SET,
 				OMODE_SET, AN_MODE_SET, OUTPUT_FREQ_ON_20mA_SET, DIGITAL_FULL_SCALE_FLOW_SET, FSWITCH_SET, FHYST_SET, DIVIDER_SET,
@@ -806,7 +815,7 @@ public partial class RS232
 		{
 			return null;
 		}
-		if (progbarKfactorStore.Visible)
+		if (storing(progbarKfactorStore))
 		{
 			return new string[] { number(numKFactor).PadRight(8).Substring(0, 8) + raw(cmbFlowDim.SelectedIndex), number(numFreqCut), "" }[step];
 		}

@@ -32,12 +32,14 @@ namespace EasyControl.Tests
 
         /// <summary>
         /// Opens frmSetupRENRORIX through frmKFactor's OK and runs inside once its chain has
-        /// filled the hysteresis, its last answer; leaves it through Return.
+        /// filled the hysteresis, its last answer; leaves it through Return. first, when given, runs
+        /// in frmKFactor before its OK.
         /// </summary>
-        private void Setup(Action<frmSetupRENRORIX> inside)
+        private void Setup(Action<frmSetupRENRORIX> inside, Action<frmKFactor> first = null)
         {
             KFactor(k =>
             {
+                first?.Invoke(k);
                 var setup = Ui.Get<frmSetupRENRORIX>(k, "_frmSetupRENRORIX");
                 Ui.Get<NumericUpDown>(setup, "numSwitchHyst").Value = 1;
                 Ui.WhileOpen<frmSetupRENRORIX>(() => Ui.Call(k, "btnOk_Click"), s =>
@@ -133,7 +135,7 @@ namespace EasyControl.Tests
                 Assert.Equal(123.456m, Ui.Get<NumericUpDown>(s, "numSetupKFactor").Value);
                 Assert.Equal("l/min", Ui.Get<TextBox>(s, "txtSetupFlowDim").Text);
                 Assert.Equal(0.998m, Ui.Get<NumericUpDown>(s, "numSpecGrav").Value);
-                Assert.Equal("g/l", Ui.Get<ComboBox>(s, "cmbSpecGravDim").Text);
+                Assert.Equal("g/cc", Ui.Get<ComboBox>(s, "cmbSpecGravDim").Text);
                 Assert.Equal("Input Frequency", Ui.Get<ComboBox>(s, "cmbOperMode").Text);
                 Assert.Equal("Flow", Ui.Get<ComboBox>(s, "cmbAnalogMode").Text);
                 Assert.Equal(50m, Ui.Get<NumericUpDown>(s, "numFlowOn20mA").Value);
@@ -146,8 +148,8 @@ namespace EasyControl.Tests
         }
 
         /// <summary>
-        /// An out-of-range density (g/l: 500 to 4000) stops at its message; one in range is stored
-        /// with the other values as read.
+        /// An out-of-range density (g/cc: 0.5 to 4) stops at its message; one in range is stored
+        /// with the other values as read, also after a K-factor store in the same session.
         /// </summary>
         [Fact]
         public void SetupStoreKeepsADensityInRange()
@@ -160,10 +162,11 @@ namespace EasyControl.Tests
                     density.Value = 5;
                     Assert.Equal("Density out of range", Ui.Message(() => Ui.Call(s, "btnSetupStore_Click")));
                     Assert.Equal("0.998", device.Value(0x3052));
-                    density.Value = 998.5m;
+                    density.Value = 1.05m;
                     Store<frmSetupStore>(() => Ui.Call(s, "btnSetupStore_Click"));
-                });
-                Assert.Equal("998.5", device.Value(0x3052));
+                }, k => Store<frmKfactorStore>(() => Ui.Call(k, "btnStore_Click")));
+                Assert.Equal("1.05", device.Value(0x3052));
+                Assert.Equal("50.0", device.Value(0x304E));
                 Assert.Equal("01", device.Value(0x3035));
                 Assert.Equal("1000.0", device.Value(0x3233));
             }
