@@ -665,7 +665,7 @@ namespace EasyControl
 
 		private void btnReturn_Click(object sender, System.EventArgs e)
 		{
-			RS232.send_data(12343u, "");
+			// Calibrate_FormClosed sends 12343.
 			this.Close();
 		}
 
@@ -761,16 +761,16 @@ namespace EasyControl
 
 		private void Calibrate_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
 		{
-			// This runs for every close, including the one started by btnReturn_Click, so the same
-			// command is sent again here.
+			// This runs for every close, including the one started by btnReturn_Click, and sends the
+			// command once.
 			RS232.send_data(12343u, "");
-			this.Close();
 		}
 
 		private void btnStore_Click(object sender, System.EventArgs e)
 		{
 			// Each Store press builds a fresh dialog, replacing the instance made in the
-			// constructor.
+			// constructor or by the last press, which is disposed first.
+			_frmCalibStore.Dispose();
 			frmCalibStore frm = new frmCalibStore();
 			_frmCalibStore = frm;
 			// The progress bar is reset before ShowDialog because ShowDialog blocks until the

@@ -453,9 +453,7 @@ namespace EasyControl
 		//Torna al menu principale
 		private void btnReturn_Click(object sender, EventArgs e)
 		{
-            // Close raises FormClosed, which sends the same command and stops the timer a second
-            // time.
-            EasyControl.RS232.send_data(12343u, "");
+            // Close raises FormClosed, which sends the command and stops the timer again.
             this.valuesTimer.Stop();
 			this.Close();
 		}
@@ -539,13 +537,12 @@ namespace EasyControl
 
         /// <summary>
         /// This handler also runs after btnReturn_Click, so closing either way sends the command
-        /// and stops the timer.
+        /// once and stops the timer.
         /// </summary>
         private void frmDisplay_FormClosed(object sender, FormClosedEventArgs e)
         {
             EasyControl.RS232.send_data(12343u, "");
             this.valuesTimer.Stop();
-            this.Close();
         }
 
 		#endregion

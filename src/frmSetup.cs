@@ -878,8 +878,7 @@ namespace EasyControl
 		}
 
 		/// <summary>
-		/// Sends 0x3037 before closing. FormClosed sends it a second time, so the command is sent
-		/// twice per return.
+		/// Closes the form; FormClosed sends 0x3037.
 		/// </summary>
 		private void btnReturn_Click(object sender, System.EventArgs e)
 		{
@@ -887,7 +886,6 @@ namespace EasyControl
 			decimal mode_;
 			mode_ = 0;
 			mode_ = (decimal)this.cmbDigitalModeWT.SelectedIndex;
-			RS232.send_data(0x3037, cmd_);
 			this.Close();
 			return;
 		}
@@ -905,7 +903,9 @@ namespace EasyControl
 		private void btnModeConfirm_Click(object sender, System.EventArgs e)
 		{
 			byte val_;
-			// Throws OverflowException if no mode is selected (index -1).
+			// With no mode selected (index -1) there is nothing to send.
+			if (cmbDigitalModeWT.SelectedIndex < 0)
+				return;
 			val_ = System.Convert.ToByte(cmbDigitalModeWT.SelectedIndex);
 			// The combo index and the device code differ only for the last entry: "Corrected
 			// Frequency" is index 3 but is sent as mode 5. Adding or reordering combo items
@@ -926,8 +926,9 @@ namespace EasyControl
 			val2_ = 0;
 			val_ = (decimal)this.cmbAnalogModeWT.SelectedIndex;
 			val2_ = val_;
-			// Convert.ToByte throws OverflowException when nothing is selected, because
-			// SelectedIndex is then -1.
+			// With nothing selected SelectedIndex is -1, and there is nothing to send.
+			if (val_ < 0)
+				return;
 			RS232.setTxBuffer(System.Convert.ToByte(val_), 7);
 			RS232.send_data(0x3038, "");
 		}
@@ -1002,8 +1003,8 @@ namespace EasyControl
         }
 
 		/// <summary>
-		/// Also runs when the form closes by other means, so 0x3037 is still sent then. Calling
-		/// Close again here while already closed does nothing further.
+		/// Runs however the form closes, through btnReturn or by other means, and sends 0x3037
+		/// once.
 		/// </summary>
 		private void frmSetup_FormClosed(object sender, FormClosedEventArgs e)
 		{
@@ -1012,7 +1013,6 @@ namespace EasyControl
 			mode_ = 0;
 			mode_ = (decimal)this.cmbDigitalModeWT.SelectedIndex;
 			RS232.send_data(0x3037, cmd_);
-			this.Close();
 			return;
 		}
 	}

@@ -102,11 +102,10 @@ namespace EasyControl
             string buffer = "";
             switch (cmbOperMode.SelectedIndex)
             {
-                // Case 0 leaves grbDivider as it was, so the divider group stays visible if it was
-                // shown before.
                 case 0: // Off(Open)
                     grbSwitch.Visible = false;
                     grbCorrFrequency.Visible = false;
+                    grbDivider.Visible = false;
                     break;
                 case 1:// Input Frequency
                     grbSwitch.Visible = false;
@@ -151,9 +150,8 @@ namespace EasyControl
             buffer = "";
             cmbOperModeState = cmbOperMode.SelectedIndex;
 
-            // The setup mask is cleared before command 12343 is sent on leaving the setup.
+            // The setup mask is cleared before FormClosed sends command 12343 on leaving the setup.
             RS232.flagSetupMask = 0x00;
-            RS232.send_data(12343u, buffer);
             this.Close();
         }// btnReturn_Click()
 
@@ -342,10 +340,8 @@ namespace EasyControl
             buffer = "";
             cmbOperModeState = cmbOperMode.SelectedIndex;
 
-            // Command 12343 is also sent on close, so leaving through btnReturn sends it twice,
-            // once there and once here.
+            // Command 12343 is sent once however the setup closes, through btnReturn or otherwise.
             RS232.send_data(12343u, buffer);
-            this.Close();
         }
 
         /// <summary>
@@ -367,7 +363,9 @@ namespace EasyControl
             else
             {
                 // A new store dialog is made on each store and replaces the one made in the
-                // constructor. The cancel text is set only after ShowDialog returns.
+                // constructor or by the last store, which is disposed first. The cancel text is
+                // set only after ShowDialog returns.
+                _frmSetupStore.Dispose();
                 frmSetupStore frmSetupStore = new frmSetupStore();
                 _frmSetupStore = frmSetupStore;
 

@@ -373,8 +373,9 @@ namespace EasyControl
 
         private void btnStore_Click(object sender, EventArgs e)
         {
-            // Each click builds a new store dialog, so its constructor hands that instance's
-            // controls to RS232.
+            // Each click disposes the last store dialog and builds a new one, so its constructor
+            // hands that instance's controls to RS232.
+            this._frmKfactorStore.Dispose();
             this._frmKfactorStore =new frmKfactorStore();
             this._frmKfactorStore.resetProgressBarValue();
             this._frmKfactorStore.ShowDialog(this);

@@ -191,6 +191,22 @@ namespace EasyControl.Tests
         }
 
         [Fact]
+        public void Setup12ModeConfirmsWithNoModeSelectedSendNothing()
+        {
+            Setup12(s =>
+            {
+                Ui.Get<ComboBox>(s, "cmbDigitalModeWT").SelectedIndex = -1;
+                Ui.Get<ComboBox>(s, "cmbAnalogModeWT").SelectedIndex = -1;
+                Ui.WaitFor(() => false, 500);
+                string sent = RS232.TxString;
+                Ui.Call(s, "btnModeConfirm_Click");
+                Ui.Call(s, "btnAnalogModeConfirm_Click");
+                Assert.Equal(sent, RS232.TxString);
+                Assert.Equal("04", device.Value(0x3035));
+            });
+        }
+
+        [Fact]
         public void Setup12ConfirmedSwitchFrequencyReadsBack()
         {
             try
