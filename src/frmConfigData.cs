@@ -1294,13 +1294,14 @@ namespace EasyControl
         }
 
         /// <summary>
-        /// A fresh progress dialog is created on each click, and its bar is reset before it is
-        /// shown. ShowDialog blocks until that dialog closes, so setBtnCancelText changes only the
-        /// closed instance and has no effect on any later one.
+        /// A fresh progress dialog is created on each click, once the last one is disposed, and its
+        /// bar is reset before it is shown. ShowDialog blocks until that dialog closes, so
+        /// setBtnCancelText changes only the closed instance and has no effect on any later one.
         /// </summary>
         private void btnStore_Click(object sender, System.EventArgs e)
         {
             // Progress Dialog
+            _frmConfigStore.Dispose();
             _frmConfigStore = new frmConfigStore();
             this._frmConfigStore.resetProgressBarValue();
             _frmConfigStore.ShowDialog(this);
@@ -1416,9 +1417,8 @@ namespace EasyControl
                 sw.WriteLine();
                 sw.Write("Device Description 1");
                 sw.Write(",");
-                // Description, name, serial, version and date text is written unescaped. A comma
-                // inside one of these values cuts it short on load, because only element [1] of
-                // the split row is used.
+                // Description, name, serial, version and date text is written unescaped. The loader
+                // splits these rows at their first comma only, so a comma inside a value stays.
                 sw.Write(this.txtDeviceDescription1.Text);
                 sw.WriteLine();
                 sw.Write("Device Description 2");
@@ -1587,31 +1587,30 @@ namespace EasyControl
                 // column 0 are never checked, so inserting, removing or reordering a row in the
                 // writer shifts every later value into the wrong box. A missing line makes
                 // ReadLine return null and the Split call throws; a row without a comma throws
-                // IndexOutOfRangeException on [1]. Either way the finally block closes the reader
-                // and the exception leaves the handler, with the boxes already filled keeping
-                // their new text.
-                string[] arr = sr.ReadLine().Split(seperator.ToCharArray());
+                // IndexOutOfRangeException on [1]. Either way the error is shown, the finally block
+                // closes the reader, and the boxes already filled keep their new text.
+                string[] arr = sr.ReadLine().Split(seperator.ToCharArray(), 2);
                 this.txtDeviceDescription1.Text = arr[1];
-                string[] arr2 = sr.ReadLine().Split(seperator.ToCharArray());
+                string[] arr2 = sr.ReadLine().Split(seperator.ToCharArray(), 2);
                 this.txtDeviceDescription2.Text = arr2[1];
-                string[] arr3 = sr.ReadLine().Split(seperator.ToCharArray());
+                string[] arr3 = sr.ReadLine().Split(seperator.ToCharArray(), 2);
                 this.txtDeviceDescription3.Text = arr3[1];
                 // This skips the "Device Calibration" header line.
                 sLine = sr.ReadLine();
-                string[] arr4 = sr.ReadLine().Split(seperator.ToCharArray());
+                string[] arr4 = sr.ReadLine().Split(seperator.ToCharArray(), 2);
                 this.txtConfigCalibDate.Text = arr4[1];
-                string[] arr5 = sr.ReadLine().Split(seperator.ToCharArray());
+                string[] arr5 = sr.ReadLine().Split(seperator.ToCharArray(), 2);
                 this.txtDeviceName.Text = arr5[1];
-                string[] arr6 = sr.ReadLine().Split(seperator.ToCharArray());
+                string[] arr6 = sr.ReadLine().Split(seperator.ToCharArray(), 2);
                 this.txtSerial.Text = arr6[1];
-                string[] arr7 = sr.ReadLine().Split(seperator.ToCharArray());
+                string[] arr7 = sr.ReadLine().Split(seperator.ToCharArray(), 2);
                 this.txtSWVersion.Text = arr7[1];
                 // This skips the "Setup Settings" header line.
                 sLine = sr.ReadLine();
                 string[] arr8 = sr.ReadLine().Split(seperator.ToCharArray());
                 // Point-to-comma conversion undoes the replacement done on save, so "1000.0" in
-                // the file becomes "1000,0" in the box. It is applied to every setup row,
-                // including the mode rows that were saved without conversion.
+                // the file becomes "1000,0" in the box. The flow filter and mode rows, saved
+                // without conversion, are loaded without it.
                 arr8[1] = arr8[1].Replace('.', ',');
                 this.txtConfigKFactor.Text = arr8[1];
                 string[] arr9 = sr.ReadLine().Split(seperator.ToCharArray());
@@ -1627,18 +1626,13 @@ namespace EasyControl
                 arr12[1] = arr12[1].Replace('.', ',');
                 this.txtConfigDensDim.Text = arr12[1];
                 string[] arr13 = sr.ReadLine().Split(seperator.ToCharArray());
-                // Flow filter is converted here although the writer did not convert it, so a point
-                // typed in that box comes back as a comma after a save and load.
-                arr13[1] = arr13[1].Replace('.', ',');
                 this.txtConfigFlowFilter.Text = arr13[1];
                 string[] arr14 = sr.ReadLine().Split(seperator.ToCharArray());
-                arr14[1] = arr14[1].Replace('.', ',');
                 this.txtConfigAnalogMode.Text = arr14[1];
                 string[] arr15 = sr.ReadLine().Split(seperator.ToCharArray());
                 arr15[1] = arr15[1].Replace('.', ',');
                 this.txtConfigFlowFor20mA.Text = arr15[1];
                 string[] arr16 = sr.ReadLine().Split(seperator.ToCharArray());
-                arr16[1] = arr16[1].Replace('.', ',');
                 this.txtConfigDigitalMode.Text = arr16[1];
                 string[] arr17 = sr.ReadLine().Split(seperator.ToCharArray());
                 arr17[1] = arr17[1].Replace('.', ',');
@@ -1647,7 +1641,6 @@ namespace EasyControl
                 arr18[1] = arr18[1].Replace('.', ',');
                 this.txtConfigSwitchHyst.Text = arr18[1];
                 string[] arr19 = sr.ReadLine().Split(seperator.ToCharArray());
-                arr19[1] = arr19[1].Replace('.', ',');
                 this.txtConfigSwitchMode.Text = arr19[1];
                 string[] arr20 = sr.ReadLine().Split(seperator.ToCharArray());
                 arr20[1] = arr20[1].Replace('.', ',');
@@ -1718,6 +1711,10 @@ namespace EasyControl
                 arr31[1] = arr31[1].Replace('.', ',');
                 this.txtConfigLinearFreq10.Text = arr31[0];
                 this.txtConfigLinearError10.Text = arr31[1];
+                }
+                catch (Exception exception)
+                {
+                MessageBox.Show("Error: " + exception.Message);
                 }
                 finally
                 {

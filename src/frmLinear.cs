@@ -1218,10 +1218,8 @@ namespace EasyControl
 
         private void btnReturn_Click(object sender, EventArgs e)
         {
-            // The same command code goes out whether the form is left by this button or closed in
+            // FormClosed sends the command, whether the form is left by this button or closed in
             // another way.
-            RS232.send_data(0x3037, "");
-
             this.Close();
 
             return;
@@ -1254,10 +1252,8 @@ namespace EasyControl
 
         private void frmLinear_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // This runs on every close, so leaving through btnReturn_Click sends the command a
-            // second time when the form closes.
+            // This runs on every close, so leaving through btnReturn_Click sends the command once.
             RS232.send_data(0x3037, "");
-            this.Close();
 
 
             return;
@@ -1392,8 +1388,9 @@ namespace EasyControl
                 return;
             }
             // A new store dialog is built each time, so no progress state carries over from an
-            // earlier store. The cancel text is set only after ShowDialog returns, once the modal
-            // dialog has closed.
+            // earlier store; the earlier one is disposed. The cancel text is set only after
+            // ShowDialog returns, once the modal dialog has closed.
+            _frmLinStore.Dispose();
             _frmLinStore = new frmLinStore();
             _frmLinStore.resetProgressBarValue();
             _frmLinStore.ShowDialog(this);
@@ -1628,27 +1625,26 @@ namespace EasyControl
                 // whatever the current culture is, so the file always holds dot decimals.
                 NumberFormatInfo myNFI = new NumberFormatInfo();
                 myNFI.CurrencyGroupSeparator = ".";
-                // "F2" keeps two decimal places, so error values, which are entered with three
-                // decimals, are saved to two.
-                file.Write(numFreq1.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError1.Value.ToString("F2", myNFI));
+                // Frequencies keep their two decimal places and errors their three.
+                file.Write(numFreq1.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError1.Value.ToString("F3", myNFI));
                 file.WriteLine();
-                file.Write(numFreq2.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError2.Value.ToString("F2", myNFI));
+                file.Write(numFreq2.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError2.Value.ToString("F3", myNFI));
                 file.WriteLine();
-                file.Write(numFreq3.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError3.Value.ToString("F2", myNFI));
+                file.Write(numFreq3.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError3.Value.ToString("F3", myNFI));
                 file.WriteLine();
-                file.Write(numFreq4.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError4.Value.ToString("F2", myNFI));
+                file.Write(numFreq4.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError4.Value.ToString("F3", myNFI));
                 file.WriteLine();
-                file.Write(numFreq5.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError5.Value.ToString("F2", myNFI));
+                file.Write(numFreq5.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError5.Value.ToString("F3", myNFI));
                 file.WriteLine();
-                file.Write(numFreq6.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError6.Value.ToString("F2", myNFI));
+                file.Write(numFreq6.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError6.Value.ToString("F3", myNFI));
                 file.WriteLine();
-                file.Write(numFreq7.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError7.Value.ToString("F2", myNFI));
+                file.Write(numFreq7.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError7.Value.ToString("F3", myNFI));
                 file.WriteLine();
-                file.Write(numFreq8.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError8.Value.ToString("F2", myNFI));
+                file.Write(numFreq8.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError8.Value.ToString("F3", myNFI));
                 file.WriteLine();
-                file.Write(numFreq9.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError9.Value.ToString("F2", myNFI));
+                file.Write(numFreq9.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError9.Value.ToString("F3", myNFI));
                 file.WriteLine();
-                file.Write(numFreq10.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError10.Value.ToString("F2", myNFI));
+                file.Write(numFreq10.Value.ToString("F2", myNFI)); file.Write(","); file.Write(numError10.Value.ToString("F3", myNFI));
                 file.WriteLine();
                 file.Close();
             }
@@ -1657,8 +1653,8 @@ namespace EasyControl
         /// <summary>
         /// Expects the header line followed by ten data lines. If a line is missing, ReadLine
         /// returns null and Split throws. If a line has no comma, indexing helper[1] throws. In
-        /// both cases the finally block still closes the file, and points read before the failing
-        /// line keep their new values.
+        /// both cases the error is shown, the finally block still closes the file, and points read
+        /// before the failing line keep their new values.
         /// </summary>
         private void menuLoad_Click(object sender, EventArgs e)
         {
@@ -1666,73 +1662,77 @@ namespace EasyControl
             {
                 StreamReader file = new StreamReader(loadData.FileName);
                 string[] separator = new string[1] { "," };
+                // The file holds dot decimals, which become the current culture's separator.
+                string point = NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
                 try
                 {
                     file.ReadLine();
 
                     String[] helper = file.ReadLine().Split(separator, StringSplitOptions.None);
-                    // Dots are turned into commas before the text is assigned, so the parsed value
-                    // depends on the current culture reading "," as the decimal separator.
-                    helper[0] = helper[0].Replace('.', ',');
-                    helper[1] = helper[1].Replace('.', ',');
+                    helper[0] = helper[0].Replace(".", point);
+                    helper[1] = helper[1].Replace(".", point);
                     // The point fields are set in order from 1 to 10, so each one's ValueChanged
                     // handler can enable the following point before that point is filled in.
                     this.numFreq1.Text = helper[0];
                     this.numError1.Text = helper[1];
 
                     helper = file.ReadLine().Split(separator, StringSplitOptions.None);
-                    helper[0] = helper[0].Replace('.', ',');
-                    helper[1] = helper[1].Replace('.', ',');
+                    helper[0] = helper[0].Replace(".", point);
+                    helper[1] = helper[1].Replace(".", point);
                     this.numFreq2.Text = helper[0];
                     this.numError2.Text = helper[1];
 
                     helper = file.ReadLine().Split(separator, StringSplitOptions.None);
-                    helper[0] = helper[0].Replace('.', ',');
-                    helper[1] = helper[1].Replace('.', ',');
+                    helper[0] = helper[0].Replace(".", point);
+                    helper[1] = helper[1].Replace(".", point);
                     this.numFreq3.Text = helper[0];
                     this.numError3.Text = helper[1];
 
                     helper = file.ReadLine().Split(separator, StringSplitOptions.None);
-                    helper[0] = helper[0].Replace('.', ',');
-                    helper[1] = helper[1].Replace('.', ',');
+                    helper[0] = helper[0].Replace(".", point);
+                    helper[1] = helper[1].Replace(".", point);
                     this.numFreq4.Text = helper[0];
                     this.numError4.Text = helper[1];
 
                     helper = file.ReadLine().Split(separator, StringSplitOptions.None);
-                    helper[0] = helper[0].Replace('.', ',');
-                    helper[1] = helper[1].Replace('.', ',');
+                    helper[0] = helper[0].Replace(".", point);
+                    helper[1] = helper[1].Replace(".", point);
                     this.numFreq5.Text = helper[0];
                     this.numError5.Text = helper[1];
 
                     helper = file.ReadLine().Split(separator, StringSplitOptions.None);
-                    helper[0] = helper[0].Replace('.', ',');
-                    helper[1] = helper[1].Replace('.', ',');
+                    helper[0] = helper[0].Replace(".", point);
+                    helper[1] = helper[1].Replace(".", point);
                     this.numFreq6.Text = helper[0];
                     this.numError6.Text = helper[1];
 
                     helper = file.ReadLine().Split(separator, StringSplitOptions.None);
-                    helper[0] = helper[0].Replace('.', ',');
-                    helper[1] = helper[1].Replace('.', ',');
+                    helper[0] = helper[0].Replace(".", point);
+                    helper[1] = helper[1].Replace(".", point);
                     this.numFreq7.Text = helper[0];
                     this.numError7.Text = helper[1];
 
                     helper = file.ReadLine().Split(separator, StringSplitOptions.None);
-                    helper[0] = helper[0].Replace('.', ',');
-                    helper[1] = helper[1].Replace('.', ',');
+                    helper[0] = helper[0].Replace(".", point);
+                    helper[1] = helper[1].Replace(".", point);
                     this.numFreq8.Text = helper[0];
                     this.numError8.Text = helper[1];
 
                     helper = file.ReadLine().Split(separator, StringSplitOptions.None);
-                    helper[0] = helper[0].Replace('.', ',');
-                    helper[1] = helper[1].Replace('.', ',');
+                    helper[0] = helper[0].Replace(".", point);
+                    helper[1] = helper[1].Replace(".", point);
                     this.numFreq9.Text = helper[0];
                     this.numError9.Text = helper[1];
 
                     helper = file.ReadLine().Split(separator, StringSplitOptions.None);
-                    helper[0] = helper[0].Replace('.', ',');
-                    helper[1] = helper[1].Replace('.', ',');
+                    helper[0] = helper[0].Replace(".", point);
+                    helper[1] = helper[1].Replace(".", point);
                     this.numFreq10.Text = helper[0];
                     this.numError10.Text = helper[1];
+                }
+                catch (Exception exception)
+                {
+                    MessageBox.Show("Error: " + exception.Message);
                 }
                 finally
                 {

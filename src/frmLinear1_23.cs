@@ -763,9 +763,10 @@ namespace EasyControl {
 
         /// <summary>
         /// Builds an 8-character payload: 4 frequency digits followed by 4 error characters. For
-        /// example, 250 Hz and +2.5 % gives "0250+2.5". The decimal separator comes from the
-        /// current culture, because Convert.ToString is called without a format provider. Nothing
-        /// is sent or stored when a check fails.
+        /// example, 250 Hz and +2.5 % gives "0250+2.5". The error is taken as the box shows it, with
+        /// its one decimal place, so it fits the field. The decimal separator comes from the
+        /// current culture, because ToString is called without a format provider. Nothing is sent
+        /// or stored when a check fails.
         /// </summary>
         private void btnFreq1_Click(object sender, EventArgs e) {
             string stfreq = "";
@@ -777,7 +778,7 @@ namespace EasyControl {
             // The frequency control has no decimal places, so the rounding normally leaves the
             // value unchanged. Decimal.Round uses banker's rounding on any fractional input.
             stfreqtemp = Convert.ToString(Decimal.Round(numFreq1.Value));
-            sttolError = Convert.ToString(numError1.Value);
+            sttolError = numError1.Value.ToString("F" + numError1.DecimalPlaces);
 
             // Writes the rounded text back, so the control shows exactly what is sent.
             numFreq1.Text = stfreqtemp;
@@ -849,7 +850,7 @@ namespace EasyControl {
             string buffError2 = "+0,0";
 
             stfreqtemp = Convert.ToString(Decimal.Round(numFreq2.Value));
-            sttolError = Convert.ToString(numError2.Value);
+            sttolError = numError2.Value.ToString("F" + numError2.DecimalPlaces);
 
             numFreq2.Text = stfreqtemp;
             buffFreq2 = buffFreq2.Remove(4 - stfreqtemp.Length, stfreqtemp.Length);
@@ -912,7 +913,7 @@ namespace EasyControl {
             string buffError3 = "+0,0";
 
             stfreqtemp = Convert.ToString(Decimal.Round(numFreq3.Value));
-            sttolError = Convert.ToString(numError3.Value);
+            sttolError = numError3.Value.ToString("F" + numError3.DecimalPlaces);
 
             numFreq3.Text = stfreqtemp;
             buffFreq3 = buffFreq3.Remove(4 - stfreqtemp.Length, stfreqtemp.Length);
@@ -967,7 +968,7 @@ namespace EasyControl {
             string buffError4 = "+0,0";
 
             stfreqtemp = Convert.ToString(Decimal.Round(numFreq4.Value));
-            sttolError = Convert.ToString(numError4.Value);
+            sttolError = numError4.Value.ToString("F" + numError4.DecimalPlaces);
 
             numFreq4.Text = stfreqtemp;
             buffFreq4 = buffFreq4.Remove(4 - stfreqtemp.Length, stfreqtemp.Length);
@@ -1022,7 +1023,7 @@ namespace EasyControl {
             string buffError5 = "+0,0";
 
             stfreqtemp = Convert.ToString(Decimal.Round(numFreq5.Value));
-            sttolError = Convert.ToString(numError5.Value);
+            sttolError = numError5.Value.ToString("F" + numError5.DecimalPlaces);
 
             numFreq5.Text = stfreqtemp;
             buffFreq5 = buffFreq5.Remove(4 - stfreqtemp.Length, stfreqtemp.Length);
@@ -1077,7 +1078,7 @@ namespace EasyControl {
             string buffError6 = "+0,0";
 
             stfreqtemp = Convert.ToString(Decimal.Round(numFreq6.Value));
-            sttolError = Convert.ToString(numError6.Value);
+            sttolError = numError6.Value.ToString("F" + numError6.DecimalPlaces);
 
             numFreq6.Text = stfreqtemp;
             buffFreq6 = buffFreq6.Remove(4 - stfreqtemp.Length, stfreqtemp.Length);
@@ -1132,7 +1133,7 @@ namespace EasyControl {
             string buffError7 = "+0,0";
 
             stfreqtemp = Convert.ToString(Decimal.Round(numFreq7.Value));
-            sttolError = Convert.ToString(numError7.Value);
+            sttolError = numError7.Value.ToString("F" + numError7.DecimalPlaces);
 
             numFreq7.Text = stfreqtemp;
             buffFreq7 = buffFreq7.Remove(4 - stfreqtemp.Length, stfreqtemp.Length);
@@ -1186,7 +1187,7 @@ namespace EasyControl {
             string buffError8 = "+0,0";
 
             stfreqtemp = Convert.ToString(Decimal.Round(numFreq8.Value));
-            sttolError = Convert.ToString(numError8.Value);
+            sttolError = numError8.Value.ToString("F" + numError8.DecimalPlaces);
 
             numFreq8.Text = stfreqtemp;
             buffFreq8 = buffFreq8.Remove(4 - stfreqtemp.Length, stfreqtemp.Length);
@@ -1241,7 +1242,7 @@ namespace EasyControl {
             string buffError9 = "+0,0";
 
             stfreqtemp = Convert.ToString(Decimal.Round(numFreq9.Value));
-            sttolError = Convert.ToString(numError9.Value);
+            sttolError = numError9.Value.ToString("F" + numError9.DecimalPlaces);
 
             numFreq9.Text = stfreqtemp;
             buffFreq9 = buffFreq9.Remove(4 - stfreqtemp.Length, stfreqtemp.Length);
@@ -1298,7 +1299,7 @@ namespace EasyControl {
             string buffError10 = "+0,0";
 
             stfreqtemp = Convert.ToString(Decimal.Round(numFreq10.Value));
-            sttolError = Convert.ToString(numError10.Value);
+            sttolError = numError10.Value.ToString("F" + numError10.DecimalPlaces);
 
             numFreq10.Text = stfreqtemp;
             buffFreq10 = buffFreq10.Remove(4 - stfreqtemp.Length, stfreqtemp.Length);

@@ -1,8 +1,10 @@
 namespace EasyControl.Tests
 {
     using System;
+    using System.Globalization;
     using System.IO;
     using System.Reflection;
+    using System.Threading;
     using System.Windows.Forms;
     using Xunit;
 
@@ -96,10 +98,14 @@ namespace EasyControl.Tests
                         Ui.Message(() => Ui.Get<Button>(linear, "btnFreq2").PerformClick()));
                     Assert.Equal(200, freq2.Value);
                     Assert.Equal("0200+0.25", device.Value(0x3732));
+                    Ui.Get<NumericUpDown>(linear, "numError2").Value = -1.25m;
+                    Ui.Get<Button>(linear, "btnFreq2").PerformClick();
+                    Assert.True(Ui.WaitFor(() => device.Value(0x3732) == "0200-1,3"), device.Value(0x3732));
                 });
             }
             finally
             {
+                device.SetValue(0x3732, "text", "0200+0.25");
                 device.SetValue(0x3031, "bytes", "20");
                 device.Disconnect();
                 device.Connect();
@@ -128,11 +134,24 @@ namespace EasyControl.Tests
                 WithLinear<frmLinear>(linear =>
                 {
                     Pick(() => Ui.Call(linear, "menuSave_Click"), Ui.Get<FileDialog>(linear, "saveData"), file);
-                    Assert.StartsWith("Frequency,Error" + Environment.NewLine + "100.00,0.50" + Environment.NewLine, File.ReadAllText(file));
+                    Assert.StartsWith("Frequency,Error" + Environment.NewLine + "100.00,0.500" + Environment.NewLine, File.ReadAllText(file));
                     Ui.Get<NumericUpDown>(linear, "numFreq10").Value = 1500;
                     Ui.Get<NumericUpDown>(linear, "numError3").Value = 5;
                     Pick(() => Ui.Call(linear, "menuLoad_Click"), Ui.Get<FileDialog>(linear, "loadData"), file);
                     AssertDevicePoints(linear);
+                    // A culture with a decimal point reads the same file.
+                    Ui.Get<NumericUpDown>(linear, "numFreq10").Value = 1500;
+                    CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                    try
+                    {
+                        Pick(() => Ui.Call(linear, "menuLoad_Click"), Ui.Get<FileDialog>(linear, "loadData"), file);
+                        AssertDevicePoints(linear);
+                    }
+                    finally
+                    {
+                        Thread.CurrentThread.CurrentCulture = culture;
+                    }
                 });
             }
             finally
