@@ -547,9 +547,7 @@ namespace EasyControl
                     // arrives as -56.
                     RS232.receive_data((sbyte)num);
                 }
-                // Empties the driver buffer, so a byte that lands after the loop ends is dropped
-                // rather than read on the next call.
-                this.serialPort1.DiscardInBuffer();
+                // A byte that lands after the loop ends stays queued for the next call.
             }
             catch (Exception)
             {
@@ -688,9 +686,9 @@ namespace EasyControl
             frmLinear linear;
             try
             {
-                // Version 0x12 reuses the one frmLinear1_23 instance. Every other version builds a
-                // new frmLinear and replaces the field, so nothing from an earlier opening is
-                // carried over.
+                // Version 0x12 reuses the one frmLinear1_23 instance. Every other version disposes
+                // the last frmLinear, builds a new one and replaces the field, so nothing from an
+                // earlier opening is carried over.
                 if (RS232.wt_sw_version == 0x12)
                 {
                     RS232.send_COM_MODE_SET();
@@ -701,6 +699,7 @@ namespace EasyControl
                 {
                     RS232.send_COM_MODE_SET();
                     RS232.cmd = 0x3731;
+                    this._frmLinear.Dispose();
                     linear = new frmLinear();
                     this._frmLinear = linear;
                     linear.ShowDialog(this);
@@ -709,6 +708,7 @@ namespace EasyControl
                 {
                     RS232.send_COM_MODE_SET();
                     RS232.cmd = 0x3731;
+                    this._frmLinear.Dispose();
                     linear = new frmLinear();
                     this._frmLinear = linear;
                     linear.ShowDialog(this);
@@ -824,13 +824,12 @@ namespace EasyControl
                 string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
                 process.StartInfo.FileName = "acroRD32.exe";
                 // Opens the PDF through its shell file association, relative to the current
-                // working directory. Failures go only to the console, which a Windows Forms app
-                // does not show.
+                // working directory. A failure is shown in a message box.
                 Process.Start("eWTI-USB-Easy Control2.15_BA.pdf");
             }
             catch (Exception exception)
             {
-                Console.WriteLine(exception.Message);
+                MessageBox.Show("Error: " + exception.Message);
             }
         }
 
