@@ -5,7 +5,6 @@ namespace EasyControl
     using System.Diagnostics;
     using System.Drawing;
     using System.IO.Ports;
-    using System.Runtime.InteropServices;
     using System.Windows.Forms;
 
     public partial class Form1 : Form
@@ -104,9 +103,9 @@ namespace EasyControl
             this._frmConfigData = new frmConfigData();
         }
 
-        public void setMnuComConnect([MarshalAs(UnmanagedType.U1)] bool var)
+        public void setMnuComConnect(bool enabled)
         {
-            this.mnuComConnect.Enabled = var;
+            this.mnuComConnect.Enabled = enabled;
         }
 
         public void setComPort(string comPort)
@@ -118,7 +117,6 @@ namespace EasyControl
 
         public void connectToComPort()
         {
-            string rxBuffer = "";
             try
             {
                 // Throws if the port is already open or the name is invalid; then nothing below
@@ -134,8 +132,8 @@ namespace EasyControl
                 this.mnuComDisconnect.Enabled = true;
                 // If this send throws, the menus are already switched to the connected state while
                 // RS232.cmd keeps its old value.
-                RS232.send_data(0x3036, rxBuffer);
-                RS232.cmd = 0x3030;
+                RS232.send_data(RS232.COM_MODE_SET, "");
+                RS232.cmd = RS232.IDENT;
             }
             catch (Exception exception)
             {
@@ -145,10 +143,9 @@ namespace EasyControl
 
         private void DisposeComponents()
         {
-            IContainer components = this.components;
-            if (components != null)
+            if (this.components != null)
             {
-                components.Dispose();
+                this.components.Dispose();
             }
         }
         protected override CreateParams CreateParams
@@ -473,7 +470,6 @@ namespace EasyControl
 
         private void mnuComConnect_Click(object sender, EventArgs e)
         {
-            string rxBuffer = "";
             try
             {
                 this.serialPort1.Open();
@@ -485,8 +481,8 @@ namespace EasyControl
                 this.mnuComSerialPort.Enabled = false;
                 this.mnuComConnect.Enabled = false;
                 this.mnuComDisconnect.Enabled = true;
-                RS232.send_data(0x3036, rxBuffer);
-                RS232.cmd = 0x3030;
+                RS232.send_data(RS232.COM_MODE_SET, "");
+                RS232.cmd = RS232.IDENT;
             }
             catch (Exception exception)
             {
@@ -563,13 +559,13 @@ namespace EasyControl
                 if (RS232.wt_sw_version == 0x12)
                 {
                     RS232.send_COM_MODE_SET();
-                    RS232.cmd = 0x3431;
+                    RS232.cmd = RS232.GET_VALUES;
                     this._frmSetup.ShowDialog(this);
                 }
                 else
                 {
                     RS232.send_COM_MODE_SET();
-                    RS232.cmd = 0x304C;
+                    RS232.cmd = RS232.KFACTOR_FLOWDIM_GET;
                     this._frmKFactor.ShowDialog(this);
                 }
             }
@@ -581,12 +577,12 @@ namespace EasyControl
 
         private void btnUpdate_Click(object sender, EventArgs e)
         {
-            RS232.send_data(0x3030, "");
+            RS232.send_data(RS232.IDENT, "");
         }
 
         private void btnFrequency_Click(object sender, EventArgs e)
         {
-            RS232.send_data(0x303B, "");
+            RS232.send_data(RS232.GET_FREQ_SINGLE, "");
         }
 
         private void btnMeasure_Click(object sender, EventArgs e)
@@ -594,7 +590,7 @@ namespace EasyControl
             try
             {
                 RS232.send_COM_MODE_SET_1();
-                RS232.cmd = 0x303A;
+                RS232.cmd = RS232.GET_FREQ;
                 // The timer is started before ShowDialog so it is already running when the modal
                 // dialog appears.
                 this._frmMeasure.graphTimer.Start();
@@ -655,14 +651,13 @@ namespace EasyControl
 
         private void btnSingle_Click(object sender, EventArgs e)
         {
-            string rxBuffer = "";
             // Both branches send the same request and differ only in the cmd value left in RS232.
             if (RS232.wt_sw_version == 0x12)
             {
                 try
                 {
-                    RS232.send_data(0x3036, rxBuffer);
-                    RS232.cmd = 0x3531;
+                    RS232.send_data(RS232.COM_MODE_SET, "");
+                    RS232.cmd = RS232.GET_FREQ_SINGLE_OLD;
                 }
                 catch (Exception exception1)
                 {
@@ -672,8 +667,8 @@ namespace EasyControl
             }
             try
             {
-                RS232.send_data(0x3036, rxBuffer);
-                RS232.cmd = 0x303B;
+                RS232.send_data(RS232.COM_MODE_SET, "");
+                RS232.cmd = RS232.GET_FREQ_SINGLE;
             }
             catch (Exception exception2)
             {
@@ -683,7 +678,6 @@ namespace EasyControl
 
         private void btnLinear_Click(object sender, EventArgs e)
         {
-            frmLinear linear;
             try
             {
                 // Version 0x12 reuses the one frmLinear1_23 instance. Every other version disposes
@@ -692,26 +686,24 @@ namespace EasyControl
                 if (RS232.wt_sw_version == 0x12)
                 {
                     RS232.send_COM_MODE_SET();
-                    RS232.cmd = 0x3731;
+                    RS232.cmd = RS232.GET_LINEAR_FREQ1;
                     this._frmLinear1_23.ShowDialog(this);
                 }
                 else if (RS232.wt_sw_version == 0x20)
                 {
                     RS232.send_COM_MODE_SET();
-                    RS232.cmd = 0x3731;
+                    RS232.cmd = RS232.GET_LINEAR_FREQ1;
                     this._frmLinear.Dispose();
-                    linear = new frmLinear();
-                    this._frmLinear = linear;
-                    linear.ShowDialog(this);
+                    this._frmLinear = new frmLinear();
+                    this._frmLinear.ShowDialog(this);
                 }
                 else
                 {
                     RS232.send_COM_MODE_SET();
-                    RS232.cmd = 0x3731;
+                    RS232.cmd = RS232.GET_LINEAR_FREQ1;
                     this._frmLinear.Dispose();
-                    linear = new frmLinear();
-                    this._frmLinear = linear;
-                    linear.ShowDialog(this);
+                    this._frmLinear = new frmLinear();
+                    this._frmLinear.ShowDialog(this);
                 }
             }
             catch (Exception exception)
@@ -765,14 +757,14 @@ namespace EasyControl
                 if (RS232.DeviceType == 1)
                 {
                     RS232.send_COM_MODE_SET_1();
-                    RS232.cmd = 0x3062;
+                    RS232.cmd = RS232.FLOW_FILTER_GET;
                     this._frmDispVal.valuesTimer.Start();
                     this._frmDispVal.ShowDialog();
                 }
                 else if (RS232.DeviceType == 0)
                 {
                     RS232.send_COM_MODE_SET_1();
-                    RS232.cmd = 0x3062;
+                    RS232.cmd = RS232.FLOW_FILTER_GET;
                     this._frmDispVal.valuesTimer.Start();
                     this._frmDispVal.ShowDialog();
                 }
@@ -805,7 +797,7 @@ namespace EasyControl
                 else
                 {
                     RS232.send_COM_MODE_SET();
-                    RS232.cmd = 0x3140;
+                    RS232.cmd = RS232.DEVICE_DESCR_1_GET_1;
                     RS232.flagConfigData = 1;
                     this._frmConfigData.ShowDialog(this);
                 }
@@ -818,11 +810,8 @@ namespace EasyControl
 
         private void helpToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            Process process = new Process();
             try
             {
-                string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-                process.StartInfo.FileName = "acroRD32.exe";
                 // Opens the PDF through its shell file association, relative to the current
                 // working directory. A failure is shown in a message box.
                 Process.Start("eWTI-USB-Easy Control2.15_BA.pdf");
@@ -903,7 +892,7 @@ namespace EasyControl
             }
         }
 
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
