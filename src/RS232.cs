@@ -348,12 +348,10 @@ public partial class RS232 : Form
 	/// </summary>
 	public static void DeviceAliveTimerEventProcessor(Object c, EventArgs e)
 	{
-		// Local variable that hides the static TxString. The static field is not touched here.
-		string TxString = ""; 
 		deviceAliveTimer.Stop();
 		// cmd is recorded before sending so it matches the command just sent.
 		cmd = ECHO;
-		send_data(((UInt32)(ECHO)), TxString);
+		send_data(ECHO, "");
 		deviceAliveTimer.Start();
 	}
 	/// <summary>
@@ -375,7 +373,7 @@ public partial class RS232 : Form
 	/// first. A later call replaces the earlier reference.
 	/// </summary>
 	private static TextBox getDAC;
-	public static void init(TextBox getDAC)
+	public static void initGetDAC(TextBox getDAC)
 	{
 		RS232.getDAC = getDAC;
 	}

@@ -73,7 +73,7 @@ namespace EasyControl
 
 			// The RS232 helpers get the controls so they can fill them from the device's replies;
 			// this must run after InitializeComponent has created them.
-			RS232.init(this.txtCurrentDAC4);
+			RS232.initGetDAC(this.txtCurrentDAC4);
 			RS232.initCmbDigitalModeWT(this.cmbDigitalModeWT);
 			RS232.initCmbAnalogModeWT(this.cmbAnalogModeWT);
 			RS232.initSwitchModeWT(this.cmbSwitchMode);
