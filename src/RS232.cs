@@ -384,13 +384,10 @@ public partial class RS232 : Form
 		RS232.getDAC_Calib = getDAC_Calib;
 	}
 
-	/// <summary>
-	/// The field name differs from the init parameter name (getCalibDate).
-	/// </summary>
 	private static TextBox txtCalibDate;
-	public static void initCalibDate(TextBox getCalibDate)
+	public static void initCalibDate(TextBox txtCalibDate)
 	{
-		txtCalibDate = getCalibDate;
+		RS232.txtCalibDate = txtCalibDate;
 	}
 
 	private static TextBox txtComStatus;
@@ -525,14 +522,10 @@ public partial class RS232 : Form
 		RS232.txtFreq = txtFreq;
 	}
 	
-	/// <summary>
-	/// The parameter is named txtFreq here, which is why the assignment needs no RS232. prefix to
-	/// tell it apart.
-	/// </summary>
 	private static TextBox txtFreqSingle;
-	public static void initFreqSingle(TextBox txtFreq)
+	public static void initFreqSingle(TextBox txtFreqSingle)
 	{
-		txtFreqSingle = txtFreq;
+		RS232.txtFreqSingle = txtFreqSingle;
 	}
 	/// <summary>
 	/// Starts at 0 until a value is assigned.
