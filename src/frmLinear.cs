@@ -1253,7 +1253,7 @@ namespace EasyControl
         private void frmLinear_FormClosed(object sender, FormClosedEventArgs e)
         {
             // This runs on every close, so leaving through btnReturn_Click sends the command once.
-            RS232.send_data(0x3037, "");
+            RS232.send_data(RS232.COM_MODE_RESET, "");
 
 
             return;

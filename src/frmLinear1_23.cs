@@ -757,7 +757,7 @@ namespace EasyControl {
         /// gets it even if the dialog is dismissed with no point confirmed.
         /// </summary>
         private void btnReturn_Click(object sender, EventArgs e) {
-            RS232.send_data(0x3037u, "");
+            RS232.send_data(RS232.COM_MODE_RESET, "");
             this.Close();
         }
 
@@ -834,8 +834,8 @@ namespace EasyControl {
             RS232.setLinearFreq1(Convert.ToInt32(numFreq1.Value));
 
             // Each row has its own command code, one higher than the previous row's, ending at
-            // 0x363A for row 10.
-            RS232.send_data(0x3631u, stfreq);
+            // SET_LINEAR_FREQ10 for row 10.
+            RS232.send_data(RS232.SET_LINEAR_FREQ1, stfreq);
         }
 
         /// <summary>
@@ -899,7 +899,7 @@ namespace EasyControl {
 
             RS232.setLinearFreq2(System.Convert.ToInt32(numFreq2.Value));
 
-            RS232.send_data(0x3632u, stfreq);
+            RS232.send_data(RS232.SET_LINEAR_FREQ2, stfreq);
         }
 
         /// <summary>
@@ -954,7 +954,7 @@ namespace EasyControl {
 
             RS232.setLinearFreq3(System.Convert.ToInt32(numFreq3.Value));
 
-            RS232.send_data(0x3633u, stfreq);
+            RS232.send_data(RS232.SET_LINEAR_FREQ3, stfreq);
         }
 
         /// <summary>
@@ -1009,7 +1009,7 @@ namespace EasyControl {
 
             RS232.setLinearFreq4(System.Convert.ToInt32(numFreq4.Value));
             
-            RS232.send_data(0x3634u, stfreq);
+            RS232.send_data(RS232.SET_LINEAR_FREQ4, stfreq);
         }
 
         /// <summary>
@@ -1064,7 +1064,7 @@ namespace EasyControl {
 
             RS232.setLinearFreq5(System.Convert.ToInt32(numFreq5.Value));
 
-            RS232.send_data(0x3635u, stfreq);
+            RS232.send_data(RS232.SET_LINEAR_FREQ5, stfreq);
         }
 
         /// <summary>
@@ -1119,7 +1119,7 @@ namespace EasyControl {
 
             RS232.setLinearFreq6(System.Convert.ToInt32(numFreq6.Value));
 
-            RS232.send_data(0x3636u, stfreq);
+            RS232.send_data(RS232.SET_LINEAR_FREQ6, stfreq);
         }
 
         /// <summary>
@@ -1173,7 +1173,7 @@ namespace EasyControl {
 
             RS232.setLinearFreq7(System.Convert.ToInt32(numFreq7.Value));
 
-            RS232.send_data(0x3637u, stfreq);
+            RS232.send_data(RS232.SET_LINEAR_FREQ7, stfreq);
         }
 
         /// <summary>
@@ -1228,7 +1228,7 @@ namespace EasyControl {
 
             RS232.setLinearFreq8(System.Convert.ToInt32(numFreq8.Value));
 
-            RS232.send_data(0x3638u, stfreq);
+            RS232.send_data(RS232.SET_LINEAR_FREQ8, stfreq);
         }
 
         /// <summary>
@@ -1284,7 +1284,7 @@ namespace EasyControl {
 
             RS232.setLinearFreq9(System.Convert.ToInt32(numFreq9.Value));
 
-            RS232.send_data(0x3639u, stfreq);
+            RS232.send_data(RS232.SET_LINEAR_FREQ9, stfreq);
         }
 
         /// <summary>
@@ -1330,7 +1330,7 @@ namespace EasyControl {
 
             RS232.setLinearFreq10(System.Convert.ToInt32(numFreq10.Value));
 
-            RS232.send_data(0x363Au, stfreq);
+            RS232.send_data(RS232.SET_LINEAR_FREQ10, stfreq);
         }
         #endregion
 
