@@ -1343,7 +1343,6 @@ namespace EasyControl
 
         private void btnLinStore_Click(object sender, EventArgs e)
         {
-            bool val = true;
             bool ascending = false;
 
             // The points must rise strictly from one field to the next. Each test passes if the
@@ -1351,21 +1350,21 @@ namespace EasyControl
             // value of the pair is the last point in use. Example: with points 1 and 2 in use and
             // field 3 disabled, 100 then 50 fails at the first test, but 100 then 200 passes every
             // later test.
-            if (Convert.ToSingle(numFreq1.Text) < Convert.ToSingle(numFreq2.Text) || numFreq3.Enabled != val)
+            if (Convert.ToSingle(numFreq1.Text) < Convert.ToSingle(numFreq2.Text) || !numFreq3.Enabled)
             {
-                if (Convert.ToSingle(numFreq2.Text) < Convert.ToSingle(numFreq3.Text) || numFreq4.Enabled != val)
+                if (Convert.ToSingle(numFreq2.Text) < Convert.ToSingle(numFreq3.Text) || !numFreq4.Enabled)
                 {
-                    if (Convert.ToSingle(numFreq3.Text) < Convert.ToSingle(numFreq4.Text) || numFreq5.Enabled != val)
+                    if (Convert.ToSingle(numFreq3.Text) < Convert.ToSingle(numFreq4.Text) || !numFreq5.Enabled)
                     {
-                        if (Convert.ToSingle(numFreq4.Text) < Convert.ToSingle(numFreq5.Text) || numFreq6.Enabled != val)
+                        if (Convert.ToSingle(numFreq4.Text) < Convert.ToSingle(numFreq5.Text) || !numFreq6.Enabled)
                         {
-                            if (Convert.ToSingle(numFreq5.Text) < Convert.ToSingle(numFreq6.Text) || numFreq7.Enabled != val)
+                            if (Convert.ToSingle(numFreq5.Text) < Convert.ToSingle(numFreq6.Text) || !numFreq7.Enabled)
                             {
-                                if (Convert.ToSingle(numFreq6.Text) < Convert.ToSingle(numFreq7.Text) || numFreq8.Enabled != val)
+                                if (Convert.ToSingle(numFreq6.Text) < Convert.ToSingle(numFreq7.Text) || !numFreq8.Enabled)
                                 {
-                                    if (Convert.ToSingle(numFreq7.Text) < Convert.ToSingle(numFreq8.Text) || numFreq9.Enabled != val)
+                                    if (Convert.ToSingle(numFreq7.Text) < Convert.ToSingle(numFreq8.Text) || !numFreq9.Enabled)
                                     {
-                                        if (Convert.ToSingle(numFreq8.Text) < Convert.ToSingle(numFreq9.Text) || numFreq10.Enabled != val)
+                                        if (Convert.ToSingle(numFreq8.Text) < Convert.ToSingle(numFreq9.Text) || !numFreq10.Enabled)
                                         {
                                             // Point 10 has no following field, so a value of zero
                                             // stands for "not in use" here instead. With ten
