@@ -877,8 +877,7 @@ namespace EasyControl {
                     MessageBox.Show("The frequency value must be greater as the last value and smaller as the next value");
                     // The stored value is read back as a float and shown with the default ToString
                     // format.
-                    float stFreqValue = RS232.getLinearFreq2();
-                    numFreq2.Text = stFreqValue.ToString();
+                    numFreq2.Text = RS232.getLinearFreq2().ToString();
                     return;
                 }
             }
@@ -887,8 +886,7 @@ namespace EasyControl {
                 // cannot leave a gap before later points.
                 if (numFreq3.Value != 0) {
                     MessageBox.Show("The next frequency value must be zero");
-                    float stFreqValue = RS232.getLinearFreq2();
-                    numFreq2.Text = stFreqValue.ToString();
+                    numFreq2.Text = RS232.getLinearFreq2().ToString();
                     return;
                 }
 
@@ -936,16 +934,14 @@ namespace EasyControl {
                 }
                 else {
                     MessageBox.Show("The frequency value must be greater as the last value and smaller as the next value");
-                    float stFreqValue = RS232.getLinearFreq3();
-                    numFreq3.Text = stFreqValue.ToString();
+                    numFreq3.Text = RS232.getLinearFreq3().ToString();
                     return;
                 }
             }
             else {
                 if (numFreq4.Value != 0) {
                     MessageBox.Show("The next frequency value must be zero");
-                    float stFreqValue = RS232.getLinearFreq3();
-                    numFreq3.Text = stFreqValue.ToString();
+                    numFreq3.Text = RS232.getLinearFreq3().ToString();
                     return;
                 }
 
@@ -991,16 +987,14 @@ namespace EasyControl {
                 }
                 else {
                     MessageBox.Show("The frequency value must be greater as the last value and smaller as the next value");
-                    float stFreqValue = RS232.getLinearFreq4();
-                    numFreq4.Text = stFreqValue.ToString();
+                    numFreq4.Text = RS232.getLinearFreq4().ToString();
                     return;
                 }
             }
             else {
                 if (numFreq5.Value != 0) {
                     MessageBox.Show("The next frequency value must be zero");
-                    float stFreqValue = RS232.getLinearFreq4();
-                    numFreq4.Text = stFreqValue.ToString();
+                    numFreq4.Text = RS232.getLinearFreq4().ToString();
                     return;
                 }
 
@@ -1046,16 +1040,14 @@ namespace EasyControl {
                 }
                 else {
                     MessageBox.Show("The frequency value must be greater as the last value and smaller as the next value");
-                    float stFreqValue = RS232.getLinearFreq5();
-                    numFreq5.Text = stFreqValue.ToString();
+                    numFreq5.Text = RS232.getLinearFreq5().ToString();
                     return;
                 }
             }
             else {
                 if (numFreq6.Value != 0) {
                     MessageBox.Show("The next frequency value must be zero");
-                    float stFreqValue = RS232.getLinearFreq5();
-                    numFreq5.Text = stFreqValue.ToString();
+                    numFreq5.Text = RS232.getLinearFreq5().ToString();
                     return;
                 }
 
@@ -1101,16 +1093,14 @@ namespace EasyControl {
                 }
                 else {
                     MessageBox.Show("The frequency value must be greater as the last value and smaller as the next value");
-                    float stFreqValue = RS232.getLinearFreq6();
-                    numFreq6.Text = stFreqValue.ToString();
+                    numFreq6.Text = RS232.getLinearFreq6().ToString();
                     return;
                 }
             }
             else {
                 if (numFreq7.Value != 0) {
                     MessageBox.Show("The next frequency value must be zero");
-                    float stFreqValue = RS232.getLinearFreq6();
-                    numFreq6.Text = stFreqValue.ToString();
+                    numFreq6.Text = RS232.getLinearFreq6().ToString();
                     return;
                 }
 
@@ -1155,16 +1145,14 @@ namespace EasyControl {
                 }
                 else {
                     MessageBox.Show("The frequency value must be greater as the last value and smaller as the next value");
-                    float stFreqValue = RS232.getLinearFreq7();
-                    numFreq7.Text = stFreqValue.ToString();
+                    numFreq7.Text = RS232.getLinearFreq7().ToString();
                     return;
                 }
             }
             else { 
                 if (numFreq8.Value != 0) {
                     MessageBox.Show("The next frequency value must be zero");
-                    float stFreqValue = RS232.getLinearFreq7();
-                    numFreq7.Text = stFreqValue.ToString();
+                    numFreq7.Text = RS232.getLinearFreq7().ToString();
                     return;
                 }
 
@@ -1210,16 +1198,14 @@ namespace EasyControl {
                 }
                 else {
                     MessageBox.Show("The frequency value must be greater as the last value and smaller as the next value");
-                    float stFreqValue = RS232.getLinearFreq8();
-                    numFreq8.Text = stFreqValue.ToString();
+                    numFreq8.Text = RS232.getLinearFreq8().ToString();
                     return;
                 }
             }
             else {
                 if (numFreq9.Value != 0) {
                     MessageBox.Show("The next frequency value must be zero");
-                    float stFreqValue = RS232.getLinearFreq8();
-                    numFreq8.Text = stFreqValue.ToString();
+                    numFreq8.Text = RS232.getLinearFreq8().ToString();
                     return;
                 }
 
@@ -1266,16 +1252,14 @@ namespace EasyControl {
                 }
                 else {
                     MessageBox.Show("The frequency value must be greater as the last value and smaller as the next value");
-                    float stFreqValue = RS232.getLinearFreq9();
-                    numFreq9.Text = stFreqValue.ToString();
+                    numFreq9.Text = RS232.getLinearFreq9().ToString();
                     return;
                 }
             }
             else {
                 if (numFreq10.Value != 0) {
                     MessageBox.Show("The next frequency value must be zero");
-                    float stFreqValue = RS232.getLinearFreq9();
-                    numFreq9.Text = stFreqValue.ToString();
+                    numFreq9.Text = RS232.getLinearFreq9().ToString();
                     return;
                 }
 
@@ -1322,8 +1306,7 @@ namespace EasyControl {
                 // rows.
                 if (numFreq10.Value <= numFreq9.Value) {
                     MessageBox.Show("The frequency value must be greater as the last value and smaller as the next value");
-                    float stFreqValue = RS232.getLinearFreq10();
-                    numFreq10.Text = stFreqValue.ToString();
+                    numFreq10.Text = RS232.getLinearFreq10().ToString();
                     return;
                 }
             }
