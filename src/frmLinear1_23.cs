@@ -895,7 +895,7 @@ namespace EasyControl {
                 btnFreq3.Enabled = false;
             }
 
-            RS232.setLinearFreq2(System.Convert.ToInt32(numFreq2.Value));
+            RS232.setLinearFreq2(Convert.ToInt32(numFreq2.Value));
 
             RS232.send_data(RS232.SET_LINEAR_FREQ2, stfreq);
         }
@@ -948,7 +948,7 @@ namespace EasyControl {
                 btnFreq4.Enabled = false;
             }
 
-            RS232.setLinearFreq3(System.Convert.ToInt32(numFreq3.Value));
+            RS232.setLinearFreq3(Convert.ToInt32(numFreq3.Value));
 
             RS232.send_data(RS232.SET_LINEAR_FREQ3, stfreq);
         }
@@ -1001,7 +1001,7 @@ namespace EasyControl {
                 btnFreq5.Enabled = false;
             }
 
-            RS232.setLinearFreq4(System.Convert.ToInt32(numFreq4.Value));
+            RS232.setLinearFreq4(Convert.ToInt32(numFreq4.Value));
             
             RS232.send_data(RS232.SET_LINEAR_FREQ4, stfreq);
         }
@@ -1054,7 +1054,7 @@ namespace EasyControl {
                 btnFreq6.Enabled = false;
             }
 
-            RS232.setLinearFreq5(System.Convert.ToInt32(numFreq5.Value));
+            RS232.setLinearFreq5(Convert.ToInt32(numFreq5.Value));
 
             RS232.send_data(RS232.SET_LINEAR_FREQ5, stfreq);
         }
@@ -1107,7 +1107,7 @@ namespace EasyControl {
                 btnFreq7.Enabled = false;
             }
 
-            RS232.setLinearFreq6(System.Convert.ToInt32(numFreq6.Value));
+            RS232.setLinearFreq6(Convert.ToInt32(numFreq6.Value));
 
             RS232.send_data(RS232.SET_LINEAR_FREQ6, stfreq);
         }
@@ -1159,7 +1159,7 @@ namespace EasyControl {
                 btnFreq8.Enabled = false;
             }
 
-            RS232.setLinearFreq7(System.Convert.ToInt32(numFreq7.Value));
+            RS232.setLinearFreq7(Convert.ToInt32(numFreq7.Value));
 
             RS232.send_data(RS232.SET_LINEAR_FREQ7, stfreq);
         }
@@ -1212,7 +1212,7 @@ namespace EasyControl {
                 btnFreq9.Enabled = false;
             }
 
-            RS232.setLinearFreq8(System.Convert.ToInt32(numFreq8.Value));
+            RS232.setLinearFreq8(Convert.ToInt32(numFreq8.Value));
 
             RS232.send_data(RS232.SET_LINEAR_FREQ8, stfreq);
         }
@@ -1266,7 +1266,7 @@ namespace EasyControl {
                 btnFreq10.Enabled = false;
             }
 
-            RS232.setLinearFreq9(System.Convert.ToInt32(numFreq9.Value));
+            RS232.setLinearFreq9(Convert.ToInt32(numFreq9.Value));
 
             RS232.send_data(RS232.SET_LINEAR_FREQ9, stfreq);
         }
@@ -1311,7 +1311,7 @@ namespace EasyControl {
                 }
             }
 
-            RS232.setLinearFreq10(System.Convert.ToInt32(numFreq10.Value));
+            RS232.setLinearFreq10(Convert.ToInt32(numFreq10.Value));
 
             RS232.send_data(RS232.SET_LINEAR_FREQ10, stfreq);
         }
