@@ -81,7 +81,7 @@ namespace EasyControl
 			grpAnalog.Enabled = false;
 		}
 	
-		private void bsp()
+		private void DisposeComponents()
 		{
 			if(components != null)
 			{
@@ -99,7 +99,7 @@ namespace EasyControl
 			{
 				try
 				{
-					bsp();
+					DisposeComponents();
 				}
 				finally
 				{
