@@ -655,28 +655,28 @@ namespace EasyControl
 		
 		private void btnAnalog4Test_Click(object sender, System.EventArgs e)
 		{
-			RS232.send_data(12592u, "");
+			RS232.send_data(RS232.ANOUT_SET4, "");
 		}
 
 		private void btnAnalog4Confirm_Click(object sender, System.EventArgs e)
 		{
-			RS232.send_data(12594u, numAnalog4Current.Value.ToString().Replace(',', '.'));
+			RS232.send_data(RS232.ANOUT_EDIT4, numAnalog4Current.Value.ToString().Replace(',', '.'));
 		}
 
 		private void btnReturn_Click(object sender, System.EventArgs e)
 		{
-			// Calibrate_FormClosed sends 12343.
+			// Calibrate_FormClosed sends COM_MODE_RESET.
 			this.Close();
 		}
 
 		private void btnAnalog20Test_Click(object sender, System.EventArgs e)
 		{
-			RS232.send_data(12595u, "");	
+			RS232.send_data(RS232.ANOUT_SET20, "");	
 		}
 
 		private void btnAnalog20Confirm_Click(object sender, System.EventArgs e)
 		{
-			RS232.send_data(12597u, numAnalog20Current.Value.ToString().Replace(',', '.'));
+			RS232.send_data(RS232.ANOUT_EDIT20, numAnalog20Current.Value.ToString().Replace(',', '.'));
 		}
 
 		private void btnSetDAC_Click(object sender, System.EventArgs e)
@@ -688,12 +688,12 @@ namespace EasyControl
 			buffer = buffer.Remove((4 - tempString.Length), tempString.Length);
 			buffer = buffer.Insert((4 - tempString.Length), tempString);
 
-			RS232.send_data(12598u, buffer);
+			RS232.send_data(RS232.ANOUT_SET_DAC, buffer);
 		}
 
 		private void btnGetCurrentDAC_Click(object sender, System.EventArgs e)
 		{
-			RS232.send_data(12600u, "");
+			RS232.send_data(RS232.ANOUT_GET_DAC, "");
 		}
 
 		private void btnDeviceName_Click(object sender, System.EventArgs e)
@@ -730,7 +730,7 @@ namespace EasyControl
 					RS232.setTxBuffer(0x20, (int) (u8i+7) );
 			}			
 			
-			RS232.send_data(12353u, d);
+			RS232.send_data(RS232.DEVICE_SET, d);
 		}
 
 		private void btnSerialNumber_Click(object sender, System.EventArgs e)
@@ -756,14 +756,14 @@ namespace EasyControl
 				}
 			}
 
-			RS232.send_data(12355u, d);
+			RS232.send_data(RS232.SERIAL_SET, d);
 		}
 
 		private void Calibrate_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
 		{
 			// This runs for every close, including the one started by btnReturn_Click, and sends the
 			// command once.
-			RS232.send_data(12343u, "");
+			RS232.send_data(RS232.COM_MODE_RESET, "");
 		}
 
 		private void btnStore_Click(object sender, System.EventArgs e)
