@@ -716,9 +716,9 @@ namespace EasyControl
 			{
 				for(; u8i < value.Length; u8i++)
 				{
-					// Character i goes to buffer slot i+7. With MaxLength 8, slots 7 to 14 are
+					// Character i goes to slot DATA_BYTE0 + i. With MaxLength 8, slots 7 to 14 are
 					// used. The byte cast keeps only the low byte of each char.
-					RS232.setTxBuffer( (byte) Convert.ToChar(value.Substring((int)u8i,1)) , (int) (u8i+7) );
+					RS232.setTxBuffer( (byte) Convert.ToChar(value.Substring((int)u8i,1)) , (int) (u8i+RS232.DATA_BYTE0) );
 				}
 			}
 			
@@ -727,7 +727,7 @@ namespace EasyControl
 			{	
 					// This pads the field to eight slots. For example, "AB" fills slots 7 and 8,
 					// and slots 9 to 14 get spaces.
-					RS232.setTxBuffer(0x20, (int) (u8i+7) );
+					RS232.setTxBuffer(0x20, (int) (u8i+RS232.DATA_BYTE0) );
 			}			
 			
 			RS232.send_data(RS232.DEVICE_SET, d);
@@ -752,7 +752,7 @@ namespace EasyControl
 				{
 					// Serial characters use the same slot layout as the name, starting at slot 7.
 					// No padding follows here.
-					RS232.setTxBuffer( (byte) Convert.ToChar(value.Substring((int)u8i,1)) , (int) (u8i+7) );
+					RS232.setTxBuffer( (byte) Convert.ToChar(value.Substring((int)u8i,1)) , (int) (u8i+RS232.DATA_BYTE0) );
 				}
 			}
 
