@@ -704,11 +704,8 @@ namespace EasyControl
 			uint u8i;
 			string value;
 		
-			string d = "";
-
 			u8i = 0x00;
-			string str_value = txtDeviceName.Text;  
-			value = str_value; 
+			value = txtDeviceName.Text;
 
 			// An empty name skips this loop, and the padding loop below fills all eight slots with
 			// spaces.
@@ -730,7 +727,7 @@ namespace EasyControl
 					RS232.setTxBuffer(0x20, (int) (u8i+RS232.DATA_BYTE0) );
 			}			
 			
-			RS232.send_data(RS232.DEVICE_SET, d);
+			RS232.send_data(RS232.DEVICE_SET, "");
 		}
 
 		private void btnSerialNumber_Click(object sender, System.EventArgs e)
@@ -740,11 +737,8 @@ namespace EasyControl
 			uint u8i;
 			string value;
 		
-			string d = "";
-
 			u8i = 0x00;
-			string str_value = txtSerialNumber.Text;  
-			value = str_value; 
+			value = txtSerialNumber.Text;
 
 			if (u8i < value.Length) 
 			{
@@ -756,7 +750,7 @@ namespace EasyControl
 				}
 			}
 
-			RS232.send_data(RS232.SERIAL_SET, d);
+			RS232.send_data(RS232.SERIAL_SET, "");
 		}
 
 		private void Calibrate_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
@@ -771,8 +765,7 @@ namespace EasyControl
 			// Each Store press builds a fresh dialog, replacing the instance made in the
 			// constructor or by the last press, which is disposed first.
 			_frmCalibStore.Dispose();
-			frmCalibStore frm = new frmCalibStore();
-			_frmCalibStore = frm;
+			_frmCalibStore = new frmCalibStore();
 			// The progress bar is reset before ShowDialog because ShowDialog blocks until the
 			// dialog is closed.
 			_frmCalibStore.resetProgressBarValue();
