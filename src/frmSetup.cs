@@ -822,17 +822,17 @@ namespace EasyControl
 
 		private void btnAnalog4Test_Click(object sender, System.EventArgs e)
 		{
-			RS232.send_data(0x3130, "");
+			RS232.send_data(RS232.ANOUT_SET4, "");
 		}
 
 		private void btnAnalog20Test_Click(object sender, System.EventArgs e)
 		{
-			RS232.send_data(0x3133, "");
+			RS232.send_data(RS232.ANOUT_SET20, "");
 		}		
 
 		private void btnGetCurrentDAC_Click(object sender, System.EventArgs e)
 		{
-			RS232.send_data(0x3138, "");
+			RS232.send_data(RS232.ANOUT_GET_DAC, "");
 		}
 
 		/// <summary>
@@ -840,7 +840,7 @@ namespace EasyControl
 		/// </summary>
 		private void btnSetDAC_Click(object sender, System.EventArgs e)
 		{
-			RS232.send_data(0x3136, this.numSetDAC.Value.ToString("0000"));
+			RS232.send_data(RS232.ANOUT_SET_DAC, this.numSetDAC.Value.ToString("0000"));
 		}
 
 		/// <summary>
@@ -863,12 +863,12 @@ namespace EasyControl
 					this.grbCorrFrequency.Visible = false;
 					return;
 				case 2:
-					RS232.send_data(0x3432, cmd_);
+					RS232.send_data(RS232.GET_SWITCH_VALUES, cmd_);
 					this.grbSwitch.Visible = true;
 					this.grbCorrFrequency.Visible = false;
 					return;
 				case 3:
-					RS232.send_data(0x3331, cmd_);
+					RS232.send_data(RS232.OUTPUT_FREQ_ON_20mA_GET, cmd_);
 					this.grbSwitch.Visible = false;
 					this.grbCorrFrequency.Visible = true;
 					return;
@@ -878,7 +878,7 @@ namespace EasyControl
 		}
 
 		/// <summary>
-		/// Closes the form; FormClosed sends 0x3037.
+		/// Closes the form; FormClosed sends COM_MODE_RESET.
 		/// </summary>
 		private void btnReturn_Click(object sender, System.EventArgs e)
 		{
@@ -916,7 +916,7 @@ namespace EasyControl
 			RS232.setTxBuffer(val_,7);
 			byte val2_;
 			val2_ = val_;
-			RS232.send_data(0x3034, "");
+			RS232.send_data(RS232.OMODE_SET, "");
 		}
 
 		private void btnAnalogModeConfirm_Click(object sender, System.EventArgs e)
@@ -930,7 +930,7 @@ namespace EasyControl
 			if (val_ < 0)
 				return;
 			RS232.setTxBuffer(System.Convert.ToByte(val_), 7);
-			RS232.send_data(0x3038, "");
+			RS232.send_data(RS232.AN_MODE_SET, "");
 		}
 
 		private void btnSwitchMode_Click(object sender, System.EventArgs e)
@@ -938,12 +938,12 @@ namespace EasyControl
 			decimal val_;
 			decimal val2_;
 			val2_ = 0;
-			// Switch resting state shares command 0x3034 with the output mode, offset by 3:
+			// Switch resting state shares command OMODE_SET with the output mode, offset by 3:
 			// "Closed" sends 3 and "Open" sends 4. An empty selection (-1) sends 2.
 			val_ = (decimal)(this.cmbSwitchMode.SelectedIndex + 0x03);
 			val2_ = val_;
 			RS232.setTxBuffer(System.Convert.ToByte(val_), 7);
-			RS232.send_data(0x3034, "");
+			RS232.send_data(RS232.OMODE_SET, "");
 		}
 
 		/// <summary>
@@ -951,22 +951,22 @@ namespace EasyControl
 		/// </summary>
 		private void btnInputFreqOn20mA_Click(object sender, System.EventArgs e)
 		{
-			RS232.send_data(0x3230, this.num20mAinHz.Value.ToString().Replace(',', '.'));
+			RS232.send_data(RS232.INPUT_FREQ_ON_20mA_SET, this.num20mAinHz.Value.ToString().Replace(',', '.'));
 		}
 
 		private void btnOutputFreqOn20mA_Click(object sender, System.EventArgs e)
 		{
-			RS232.send_data(0x3330, this.numOutputFreqOn20mAWT.Value.ToString().Replace(',', '.'));
+			RS232.send_data(RS232.OUTPUT_FREQ_ON_20mA_SET, this.numOutputFreqOn20mAWT.Value.ToString().Replace(',', '.'));
 		}
 
 		private void btnSwitchFreq_Click(object sender, System.EventArgs e)
 		{
-			RS232.send_data(0x3232, this.numSwitchFreq.Value.ToString().Replace(',', '.'));
+			RS232.send_data(RS232.FSWITCH_SET, this.numSwitchFreq.Value.ToString().Replace(',', '.'));
 		}
 
 		private void btnSwitchHyst_Click(object sender, System.EventArgs e)
 		{
-			RS232.send_data(0x3234, this.numSwitchHyst.Value.ToString().Replace(',', '.'));
+			RS232.send_data(RS232.FHYST_SET, this.numSwitchHyst.Value.ToString().Replace(',', '.'));
 		}
 
         /// <summary>
@@ -1003,7 +1003,7 @@ namespace EasyControl
         }
 
 		/// <summary>
-		/// Runs however the form closes, through btnReturn or by other means, and sends 0x3037
+		/// Runs however the form closes, through btnReturn or by other means, and sends COM_MODE_RESET
 		/// once.
 		/// </summary>
 		private void frmSetup_FormClosed(object sender, FormClosedEventArgs e)
@@ -1012,7 +1012,7 @@ namespace EasyControl
 			decimal mode_;
 			mode_ = 0;
 			mode_ = (decimal)this.cmbDigitalModeWT.SelectedIndex;
-			RS232.send_data(0x3037, cmd_);
+			RS232.send_data(RS232.COM_MODE_RESET, cmd_);
 			return;
 		}
 	}
