@@ -912,8 +912,8 @@ namespace EasyControl
 			// changes which codes get sent.
 			if(val_ == 3)
 				val_ = 5;
-			// The mode byte goes into transmit buffer slot 7 before the command is sent.
-			RS232.setTxBuffer(val_,7);
+			// The mode byte goes into transmit buffer slot DATA_BYTE0 before the command is sent.
+			RS232.setTxBuffer(val_,RS232.DATA_BYTE0);
 			byte val2_;
 			val2_ = val_;
 			RS232.send_data(RS232.OMODE_SET, "");
@@ -929,7 +929,7 @@ namespace EasyControl
 			// With nothing selected SelectedIndex is -1, and there is nothing to send.
 			if (val_ < 0)
 				return;
-			RS232.setTxBuffer(System.Convert.ToByte(val_), 7);
+			RS232.setTxBuffer(System.Convert.ToByte(val_), RS232.DATA_BYTE0);
 			RS232.send_data(RS232.AN_MODE_SET, "");
 		}
 
@@ -938,11 +938,11 @@ namespace EasyControl
 			decimal val_;
 			decimal val2_;
 			val2_ = 0;
-			// Switch resting state shares command OMODE_SET with the output mode, offset by 3:
+			// Switch resting state shares command OMODE_SET with the output mode, offset by SWITCH_NC:
 			// "Closed" sends 3 and "Open" sends 4. An empty selection (-1) sends 2.
-			val_ = (decimal)(this.cmbSwitchMode.SelectedIndex + 0x03);
+			val_ = (decimal)(this.cmbSwitchMode.SelectedIndex + RS232.SWITCH_NC);
 			val2_ = val_;
-			RS232.setTxBuffer(System.Convert.ToByte(val_), 7);
+			RS232.setTxBuffer(System.Convert.ToByte(val_), RS232.DATA_BYTE0);
 			RS232.send_data(RS232.OMODE_SET, "");
 		}
 
