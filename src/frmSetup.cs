@@ -850,7 +850,6 @@ namespace EasyControl
 		/// </summary>
 		private void cmbDigitalModeWT_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			string cmd_ = "";
 			switch (this.cmbDigitalModeWT.SelectedIndex)
 			{
 				// Off and Input Frequency have no extra settings, so both panels are hidden.
@@ -863,12 +862,12 @@ namespace EasyControl
 					this.grbCorrFrequency.Visible = false;
 					return;
 				case 2:
-					RS232.send_data(RS232.GET_SWITCH_VALUES, cmd_);
+					RS232.send_data(RS232.GET_SWITCH_VALUES, "");
 					this.grbSwitch.Visible = true;
 					this.grbCorrFrequency.Visible = false;
 					return;
 				case 3:
-					RS232.send_data(RS232.OUTPUT_FREQ_ON_20mA_GET, cmd_);
+					RS232.send_data(RS232.OUTPUT_FREQ_ON_20mA_GET, "");
 					this.grbSwitch.Visible = false;
 					this.grbCorrFrequency.Visible = true;
 					return;
@@ -882,18 +881,12 @@ namespace EasyControl
 		/// </summary>
 		private void btnReturn_Click(object sender, System.EventArgs e)
 		{
-			String cmd_ = "";
-			decimal mode_;
-			mode_ = 0;
-			mode_ = (decimal)this.cmbDigitalModeWT.SelectedIndex;
 			this.Close();
 			return;
 		}
 
 		private void frmSetup_Load(object sender, System.EventArgs e)
 		{
-			decimal ratio;
-			ratio = 0;
 		}
 
 		private void num20mAinHz_ValueChanged(object sender, System.EventArgs e)
@@ -914,18 +907,13 @@ namespace EasyControl
 				val_ = 5;
 			// The mode byte goes into transmit buffer slot DATA_BYTE0 before the command is sent.
 			RS232.setTxBuffer(val_,RS232.DATA_BYTE0);
-			byte val2_;
-			val2_ = val_;
 			RS232.send_data(RS232.OMODE_SET, "");
 		}
 
 		private void btnAnalogModeConfirm_Click(object sender, System.EventArgs e)
 		{
 			decimal val_;
-			decimal val2_;
-			val2_ = 0;
-			val_ = (decimal)this.cmbAnalogModeWT.SelectedIndex;
-			val2_ = val_;
+			val_ = this.cmbAnalogModeWT.SelectedIndex;
 			// With nothing selected SelectedIndex is -1, and there is nothing to send.
 			if (val_ < 0)
 				return;
@@ -936,12 +924,9 @@ namespace EasyControl
 		private void btnSwitchMode_Click(object sender, System.EventArgs e)
 		{
 			decimal val_;
-			decimal val2_;
-			val2_ = 0;
 			// Switch resting state shares command OMODE_SET with the output mode, offset by SWITCH_NC:
 			// "Closed" sends 3 and "Open" sends 4. An empty selection (-1) sends 2.
-			val_ = (decimal)(this.cmbSwitchMode.SelectedIndex + RS232.SWITCH_NC);
-			val2_ = val_;
+			val_ = this.cmbSwitchMode.SelectedIndex + RS232.SWITCH_NC;
 			RS232.setTxBuffer(System.Convert.ToByte(val_), RS232.DATA_BYTE0);
 			RS232.send_data(RS232.OMODE_SET, "");
 		}
@@ -976,14 +961,11 @@ namespace EasyControl
         /// </summary>
         private void numSwitchFreq_ValueChanged(object sender, System.EventArgs e)
         {
-            int hundred_ = 100;
-            decimal number_, dividend_, val_;
-            val_ = 0;
-            dividend_ = (decimal)hundred_;
+            decimal number_, val_;
             number_ = this.numSwitchHyst.Value;
             // Decimal keeps the product exact, so the text can show four places, e.g. 5.00 * 1.00
             // / 100 = 0.0500.
-            val_ = this.numSwitchFreq.Value * number_ / dividend_;
+            val_ = this.numSwitchFreq.Value * number_ / 100;
             this.txtSwitchHystDim.Text = val_.ToString();
         }
 
@@ -993,12 +975,9 @@ namespace EasyControl
         /// </summary>
         private void numSwitchHyst_ValueChanged(object sender, System.EventArgs e)
         {
-            int hundred_ = 100;
-            decimal number_, dividend_, val_;
-            val_ = 0;
-            dividend_ = (decimal)hundred_;
+            decimal number_, val_;
             number_ = this.numSwitchHyst.Value;
-            val_ = this.numSwitchFreq.Value * number_ / dividend_;
+            val_ = this.numSwitchFreq.Value * number_ / 100;
             this.txtSwitchHystDim.Text = val_.ToString();
         }
 
@@ -1008,11 +987,7 @@ namespace EasyControl
 		/// </summary>
 		private void frmSetup_FormClosed(object sender, FormClosedEventArgs e)
 		{
-			String cmd_ = "";
-			decimal mode_;
-			mode_ = 0;
-			mode_ = (decimal)this.cmbDigitalModeWT.SelectedIndex;
-			RS232.send_data(RS232.COM_MODE_RESET, cmd_);
+			RS232.send_data(RS232.COM_MODE_RESET, "");
 			return;
 		}
 	}
