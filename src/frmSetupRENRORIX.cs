@@ -66,12 +66,12 @@ namespace EasyControl
 
         private void btnAnalog4Test_Click(object sender, EventArgs e)
         {
-            RS232.send_data(12592u, "");
+            RS232.send_data(RS232.ANOUT_SET4, "");
         }// btnAnalog4Test_Click()
 
         private void btnAnalog20Test_Click(object sender, EventArgs e)
         {
-            RS232.send_data(12595u, "");
+            RS232.send_data(RS232.ANOUT_SET20, "");
         }// btnAnalog20Test_Click()
 
         private void btnSetDAC_Click(object sender, EventArgs e)
@@ -84,12 +84,12 @@ namespace EasyControl
             buffer = buffer.Remove((4 - tempString.Length), tempString.Length);
             buffer = buffer.Insert((4 - tempString.Length), tempString);
 
-            RS232.send_data(12598u, buffer);
+            RS232.send_data(RS232.ANOUT_SET_DAC, buffer);
         }// btnSetDAC_Click()
 
         private void btnGetCurrentDAC_Click(object sender, EventArgs e)
         {
-            RS232.send_data(12600u, "");
+            RS232.send_data(RS232.ANOUT_GET_DAC, "");
         }// btnGetCurrentDAC_Click()
 
 
@@ -115,7 +115,7 @@ namespace EasyControl
                 case 2: //Switch
                     // Switch, Flow and the fourth index each send their own command as soon as
                     // they are picked. Indexes 0 and 1 only change which group box is visible.
-                    RS232.send_data(13362u, buffer);
+                    RS232.send_data(RS232.GET_SWITCH_VALUES, buffer);
 
                     grbSwitch.Visible = true;
                     grbCorrFrequency.Visible = false;
@@ -123,7 +123,7 @@ namespace EasyControl
                     break;
 
                 case 3: // Flow
-                    RS232.send_data(13105u, buffer);
+                    RS232.send_data(RS232.OUTPUT_FREQ_ON_20mA_GET, buffer);
 
                     grbSwitch.Visible = false;
                     grbCorrFrequency.Visible = true;
@@ -131,7 +131,7 @@ namespace EasyControl
                     break;
 
                 case 4: // Divider
-                    RS232.send_data(12391u, buffer);
+                    RS232.send_data(RS232.DIVIDER_FLOWDIM_GET, buffer);
 
                     grbSwitch.Visible = false;
                     grbCorrFrequency.Visible = false;
@@ -150,7 +150,7 @@ namespace EasyControl
             buffer = "";
             cmbOperModeState = cmbOperMode.SelectedIndex;
 
-            // The setup mask is cleared before FormClosed sends command 12343 on leaving the setup.
+            // The setup mask is cleared before FormClosed sends COM_MODE_RESET on leaving the setup.
             RS232.flagSetupMask = 0x00;
             this.Close();
         }// btnReturn_Click()
@@ -190,7 +190,7 @@ namespace EasyControl
             else if (val == 4) { val = 6; }
 
             RS232.setTxBuffer(val, 7);
-            RS232.send_data(12340u, buffer);
+            RS232.send_data(RS232.OMODE_SET, buffer);
         }// btnModeConfirm_Click()
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace EasyControl
             string buffer = "";
 
             RS232.setTxBuffer(Convert.ToByte(cmbAnalogMode.SelectedIndex), 7);
-            RS232.send_data(12344u, buffer);
+            RS232.send_data(RS232.AN_MODE_SET, buffer);
         }// btnAnalogModeConfirm_Click()
 
         private void btnSwitchMode_Click(object sender, EventArgs e)
@@ -209,10 +209,10 @@ namespace EasyControl
             string buffer = "";
             decimal selectedModeIndex = 0;
 
-            // Switch mode shares command 12340 with the operating mode, so the index is offset by
+            // Switch mode shares command OMODE_SET with the operating mode, so the index is offset by
             // 3: Closed (0) sends 3 and Open (1) sends 4. With no selection, -1 + 3 sends 2.
             RS232.setTxBuffer(Convert.ToByte(cmbSwitchModeRENRORIX.SelectedIndex + 3), 7);
-            RS232.send_data(12340u, buffer);
+            RS232.send_data(RS232.OMODE_SET, buffer);
         }// btnSwitchMode_Click()
 
         //// 100 changer hysteresis de frequency 
@@ -265,14 +265,14 @@ namespace EasyControl
             // The combo index is cast to a char and then to a byte, so 0 sends 0 and 1 sends 1. A
             // selected index of -1 makes Convert.ToChar throw.
             RS232.setTxBuffer(Convert.ToByte(Convert.ToChar(cmbTempDim.SelectedIndex)), 7);
-            RS232.send_data(12375u, buffer);
+            RS232.send_data(RS232.TEMP_DIM_SET, buffer);
         }// btnTempDim_Click()
 
         private void btnTempFilter_Click(object sender, EventArgs e)
         {
             string buffer = "";
             RS232.setTxBuffer(Convert.ToByte(numTempFilter.Value), 7);
-            RS232.send_data(12377u, buffer);
+            RS232.send_data(RS232.TEMP_FILTER_SET, buffer);
         }
 
         private void btnAnalogFilter_Click(object sender, EventArgs e)
@@ -281,56 +281,56 @@ namespace EasyControl
             // Convert.ToByte rounds the one-decimal filter time to a whole number, so 2.4 s is
             // sent as 2. The control allows up to 99.9, which still fits in a byte.
             RS232.setTxBuffer(Convert.ToByte(numTimeFilter.Value), 7);
-            RS232.send_data(12379u, buffer);
+            RS232.send_data(RS232.TIME_FILTER_SET, buffer);
         }// btnAnalogFilter_Click()
 
         private void btnPulsTime_Click(object sender, EventArgs e)
         {
             string buffer = "";
             RS232.setTxBuffer(Convert.ToByte(numPulsTime.Value), 7);
-            RS232.send_data(12392u, buffer);
+            RS232.send_data(RS232.PULSTIME_SET, buffer);
         }
 
         private void btnFlowOn20mA_Click(object sender, EventArgs e)
         {
             string buffer = numFlowOn20mA.Value.ToString().Replace(',', '.');
-            RS232.send_data(12365u, buffer);
+            RS232.send_data(RS232.ANALOG_END_SET, buffer);
         }
 
         private void btnSpecGrav_Click(object sender, EventArgs e)
         {
             string buffer = numSpecGrav.Value.ToString().Replace(',', '.');
-            RS232.send_data(12369u, buffer);
+            RS232.send_data(RS232.SPEC_GRAV_SET, buffer);
         }
 
         private void btnFullScaleFlow_Click(object sender, EventArgs e)
         {
             string buffer = numDigitalFullScaleFlow.Value.ToString().Replace(',', '.');
-            RS232.send_data(13106u, buffer);
+            RS232.send_data(RS232.DIGITAL_FULL_SCALE_FLOW_SET, buffer);
         }
 
         private void btnOutputFreqOn20mA_Click(object sender, EventArgs e)
         {
             string buffer = numOutputFreqOn20mAVTM.Value.ToString().Replace(',', '.');
-            RS232.send_data(13104u, buffer);
+            RS232.send_data(RS232.OUTPUT_FREQ_ON_20mA_SET, buffer);
         }
 
         private void btnSwitchFreq_Click(object sender, EventArgs e)
         {
             string buffer = numSwitchFreq.Value.ToString().Replace(',', '.');
-            RS232.send_data(12850u, buffer);
+            RS232.send_data(RS232.FSWITCH_SET, buffer);
         }
 
         private void btnSwitchHyst_Click(object sender, EventArgs e)
         {
             string buffer = numSwitchHyst.Value.ToString().Replace(',', '.');
-            RS232.send_data(12852u, buffer);
+            RS232.send_data(RS232.FHYST_SET, buffer);
         }
 
         private void btnDivider_Click(object sender, EventArgs e)
         {
             string buffer = numDivider.Value.ToString().Replace(',', '.');
-            RS232.send_data(12390u, buffer);
+            RS232.send_data(RS232.DIVIDER_SET, buffer);
         }
 
         private void frmSetupRENRORIX_FormClosed(object sender, FormClosedEventArgs e)
@@ -340,8 +340,8 @@ namespace EasyControl
             buffer = "";
             cmbOperModeState = cmbOperMode.SelectedIndex;
 
-            // Command 12343 is sent once however the setup closes, through btnReturn or otherwise.
-            RS232.send_data(12343u, buffer);
+            // COM_MODE_RESET is sent once however the setup closes, through btnReturn or otherwise.
+            RS232.send_data(RS232.COM_MODE_RESET, buffer);
         }
 
         /// <summary>
