@@ -189,7 +189,7 @@ namespace EasyControl
             if (val == 3) { val = 5; }
             else if (val == 4) { val = 6; }
 
-            RS232.setTxBuffer(val, 7);
+            RS232.setTxBuffer(val, RS232.DATA_BYTE0);
             RS232.send_data(RS232.OMODE_SET, buffer);
         }// btnModeConfirm_Click()
 
@@ -200,7 +200,7 @@ namespace EasyControl
         {
             string buffer = "";
 
-            RS232.setTxBuffer(Convert.ToByte(cmbAnalogMode.SelectedIndex), 7);
+            RS232.setTxBuffer(Convert.ToByte(cmbAnalogMode.SelectedIndex), RS232.DATA_BYTE0);
             RS232.send_data(RS232.AN_MODE_SET, buffer);
         }// btnAnalogModeConfirm_Click()
 
@@ -210,8 +210,8 @@ namespace EasyControl
             decimal selectedModeIndex = 0;
 
             // Switch mode shares command OMODE_SET with the operating mode, so the index is offset by
-            // 3: Closed (0) sends 3 and Open (1) sends 4. With no selection, -1 + 3 sends 2.
-            RS232.setTxBuffer(Convert.ToByte(cmbSwitchModeRENRORIX.SelectedIndex + 3), 7);
+            // SWITCH_NC: Closed (0) sends 3 and Open (1) sends 4. With no selection, -1 + 3 sends 2.
+            RS232.setTxBuffer(Convert.ToByte(cmbSwitchModeRENRORIX.SelectedIndex + RS232.SWITCH_NC), RS232.DATA_BYTE0);
             RS232.send_data(RS232.OMODE_SET, buffer);
         }// btnSwitchMode_Click()
 
@@ -264,14 +264,14 @@ namespace EasyControl
             string buffer = "";
             // The combo index is cast to a char and then to a byte, so 0 sends 0 and 1 sends 1. A
             // selected index of -1 makes Convert.ToChar throw.
-            RS232.setTxBuffer(Convert.ToByte(Convert.ToChar(cmbTempDim.SelectedIndex)), 7);
+            RS232.setTxBuffer(Convert.ToByte(Convert.ToChar(cmbTempDim.SelectedIndex)), RS232.DATA_BYTE0);
             RS232.send_data(RS232.TEMP_DIM_SET, buffer);
         }// btnTempDim_Click()
 
         private void btnTempFilter_Click(object sender, EventArgs e)
         {
             string buffer = "";
-            RS232.setTxBuffer(Convert.ToByte(numTempFilter.Value), 7);
+            RS232.setTxBuffer(Convert.ToByte(numTempFilter.Value), RS232.DATA_BYTE0);
             RS232.send_data(RS232.TEMP_FILTER_SET, buffer);
         }
 
@@ -280,14 +280,14 @@ namespace EasyControl
             string buffer = "";
             // Convert.ToByte rounds the one-decimal filter time to a whole number, so 2.4 s is
             // sent as 2. The control allows up to 99.9, which still fits in a byte.
-            RS232.setTxBuffer(Convert.ToByte(numTimeFilter.Value), 7);
+            RS232.setTxBuffer(Convert.ToByte(numTimeFilter.Value), RS232.DATA_BYTE0);
             RS232.send_data(RS232.TIME_FILTER_SET, buffer);
         }// btnAnalogFilter_Click()
 
         private void btnPulsTime_Click(object sender, EventArgs e)
         {
             string buffer = "";
-            RS232.setTxBuffer(Convert.ToByte(numPulsTime.Value), 7);
+            RS232.setTxBuffer(Convert.ToByte(numPulsTime.Value), RS232.DATA_BYTE0);
             RS232.send_data(RS232.PULSTIME_SET, buffer);
         }
 
