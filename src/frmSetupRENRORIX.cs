@@ -99,7 +99,6 @@ namespace EasyControl
         /// </summary>
         private void cmbOperMode_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string buffer = "";
             switch (cmbOperMode.SelectedIndex)
             {
                 case 0: // Off(Open)
@@ -115,7 +114,7 @@ namespace EasyControl
                 case 2: //Switch
                     // Switch, Flow and the fourth index each send their own command as soon as
                     // they are picked. Indexes 0 and 1 only change which group box is visible.
-                    RS232.send_data(RS232.GET_SWITCH_VALUES, buffer);
+                    RS232.send_data(RS232.GET_SWITCH_VALUES, "");
 
                     grbSwitch.Visible = true;
                     grbCorrFrequency.Visible = false;
@@ -123,7 +122,7 @@ namespace EasyControl
                     break;
 
                 case 3: // Flow
-                    RS232.send_data(RS232.OUTPUT_FREQ_ON_20mA_GET, buffer);
+                    RS232.send_data(RS232.OUTPUT_FREQ_ON_20mA_GET, "");
 
                     grbSwitch.Visible = false;
                     grbCorrFrequency.Visible = true;
@@ -131,7 +130,7 @@ namespace EasyControl
                     break;
 
                 case 4: // Divider
-                    RS232.send_data(RS232.DIVIDER_FLOWDIM_GET, buffer);
+                    RS232.send_data(RS232.DIVIDER_FLOWDIM_GET, "");
 
                     grbSwitch.Visible = false;
                     grbCorrFrequency.Visible = false;
@@ -145,11 +144,6 @@ namespace EasyControl
         /// </summary>
         private void btnReturn_Click(object sender, EventArgs e)
         {
-            string buffer;
-            decimal cmbOperModeState = 0;
-            buffer = "";
-            cmbOperModeState = cmbOperMode.SelectedIndex;
-
             // The setup mask is cleared before FormClosed sends COM_MODE_RESET on leaving the setup.
             RS232.flagSetupMask = 0x00;
             this.Close();
@@ -161,7 +155,6 @@ namespace EasyControl
         /// </summary>
         private void frmSetupRENRORIX_Load(object sender, EventArgs e)
         {
-            decimal mode = 0;
         }// frmSetupRENRORIX_Load()
 
 
@@ -180,7 +173,6 @@ namespace EasyControl
         private void btnModeConfirm_Click(object sender, EventArgs e)
         {
             byte val;
-            string buffer = "";
 
             val = Convert.ToByte(cmbOperMode.SelectedIndex);
             // The combo index and the mode byte sent to the device differ for the last entries:
@@ -190,7 +182,7 @@ namespace EasyControl
             else if (val == 4) { val = 6; }
 
             RS232.setTxBuffer(val, RS232.DATA_BYTE0);
-            RS232.send_data(RS232.OMODE_SET, buffer);
+            RS232.send_data(RS232.OMODE_SET, "");
         }// btnModeConfirm_Click()
 
         /// <summary>
@@ -198,36 +190,28 @@ namespace EasyControl
         /// </summary>
         private void btnAnalogModeConfirm_Click(object sender, EventArgs e)
         {
-            string buffer = "";
-
             RS232.setTxBuffer(Convert.ToByte(cmbAnalogMode.SelectedIndex), RS232.DATA_BYTE0);
-            RS232.send_data(RS232.AN_MODE_SET, buffer);
+            RS232.send_data(RS232.AN_MODE_SET, "");
         }// btnAnalogModeConfirm_Click()
 
         private void btnSwitchMode_Click(object sender, EventArgs e)
         {
-            string buffer = "";
-            decimal selectedModeIndex = 0;
-
             // Switch mode shares command OMODE_SET with the operating mode, so the index is offset by
             // SWITCH_NC: Closed (0) sends 3 and Open (1) sends 4. With no selection, -1 + 3 sends 2.
             RS232.setTxBuffer(Convert.ToByte(cmbSwitchModeRENRORIX.SelectedIndex + RS232.SWITCH_NC), RS232.DATA_BYTE0);
-            RS232.send_data(RS232.OMODE_SET, buffer);
+            RS232.send_data(RS232.OMODE_SET, "");
         }// btnSwitchMode_Click()
 
         //// 100 changer hysteresis de frequency 
         private void numSwitchFreq_ValueChanged(object sender, EventArgs e)
         {
-            int onePercent = 100;
-            decimal onePercentDec, hyst, hystDim;
-            hystDim = 0;
-            onePercentDec = (decimal)onePercent;
+            decimal hyst, hystDim;
             hyst = numSwitchHyst.Value;
 
             // Hysteresis in Hz is the switch frequency times the percentage divided by 100. For
             // example, 500 Hz at 2.50 % gives 12.5 Hz. This handler and numSwitchHyst_ValueChanged
             // must compute the same value so the box stays current whichever input changes.
-            hystDim = (numSwitchFreq.Value * hyst) / onePercentDec;
+            hystDim = (numSwitchFreq.Value * hyst) / 100;
 
 
             txtSwitchHystDim.Text = hystDim.ToString();
@@ -236,13 +220,10 @@ namespace EasyControl
 
         private void numSwitchHyst_ValueChanged(object sender, EventArgs e)
         {
-            int onePercent = 100;
-            decimal onePercentDec, hyst, hystDim;
-            hystDim = 0;
-            onePercentDec = (decimal)onePercent;
+            decimal hyst, hystDim;
             hyst = numSwitchHyst.Value;
 
-            hystDim = (numSwitchFreq.Value * hyst) / onePercentDec;
+            hystDim = (numSwitchFreq.Value * hyst) / 100;
 
 
             txtSwitchHystDim.Text = hystDim.ToString();
@@ -261,34 +242,30 @@ namespace EasyControl
 
         private void btnTempDim_Click(object sender, EventArgs e)
         {
-            string buffer = "";
             // The combo index is cast to a char and then to a byte, so 0 sends 0 and 1 sends 1. A
             // selected index of -1 makes Convert.ToChar throw.
             RS232.setTxBuffer(Convert.ToByte(Convert.ToChar(cmbTempDim.SelectedIndex)), RS232.DATA_BYTE0);
-            RS232.send_data(RS232.TEMP_DIM_SET, buffer);
+            RS232.send_data(RS232.TEMP_DIM_SET, "");
         }// btnTempDim_Click()
 
         private void btnTempFilter_Click(object sender, EventArgs e)
         {
-            string buffer = "";
             RS232.setTxBuffer(Convert.ToByte(numTempFilter.Value), RS232.DATA_BYTE0);
-            RS232.send_data(RS232.TEMP_FILTER_SET, buffer);
+            RS232.send_data(RS232.TEMP_FILTER_SET, "");
         }
 
         private void btnAnalogFilter_Click(object sender, EventArgs e)
         {
-            string buffer = "";
             // Convert.ToByte rounds the one-decimal filter time to a whole number, so 2.4 s is
             // sent as 2. The control allows up to 99.9, which still fits in a byte.
             RS232.setTxBuffer(Convert.ToByte(numTimeFilter.Value), RS232.DATA_BYTE0);
-            RS232.send_data(RS232.TIME_FILTER_SET, buffer);
+            RS232.send_data(RS232.TIME_FILTER_SET, "");
         }// btnAnalogFilter_Click()
 
         private void btnPulsTime_Click(object sender, EventArgs e)
         {
-            string buffer = "";
             RS232.setTxBuffer(Convert.ToByte(numPulsTime.Value), RS232.DATA_BYTE0);
-            RS232.send_data(RS232.PULSTIME_SET, buffer);
+            RS232.send_data(RS232.PULSTIME_SET, "");
         }
 
         private void btnFlowOn20mA_Click(object sender, EventArgs e)
@@ -335,13 +312,8 @@ namespace EasyControl
 
         private void frmSetupRENRORIX_FormClosed(object sender, FormClosedEventArgs e)
         {
-            string buffer;
-            decimal cmbOperModeState = 0;
-            buffer = "";
-            cmbOperModeState = cmbOperMode.SelectedIndex;
-
             // COM_MODE_RESET is sent once however the setup closes, through btnReturn or otherwise.
-            RS232.send_data(RS232.COM_MODE_RESET, buffer);
+            RS232.send_data(RS232.COM_MODE_RESET, "");
         }
 
         /// <summary>
@@ -366,8 +338,7 @@ namespace EasyControl
                 // constructor or by the last store, which is disposed first. The cancel text is
                 // set only after ShowDialog returns.
                 _frmSetupStore.Dispose();
-                frmSetupStore frmSetupStore = new frmSetupStore();
-                _frmSetupStore = frmSetupStore;
+                _frmSetupStore = new frmSetupStore();
 
                 _frmSetupStore.resetProgressBarValue();
                 _frmSetupStore.ShowDialog(this);
