@@ -118,7 +118,7 @@ namespace EasyControl
 				CreateParams cp = base.CreateParams;
 				
 				// The 0x200 class style removes the window's close box, so the technician normally
-				// leaves through the Return button, which sends its command before closing.
+				// leaves through the Return button; closing sends its command.
 				cp.ClassStyle = cp.ClassStyle | 0x200;
 				
 				return cp;
