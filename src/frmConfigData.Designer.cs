@@ -5,7 +5,7 @@ partial class frmConfigData : System.Windows.Forms.Form
 private System.ComponentModel.Container components;
 
 // Designer support functions
-private void btm()
+private void DisposeComponents()
 {
 if (components != null)
 {

@@ -188,7 +188,7 @@ namespace EasyControl
         }
         #endregion
 		/// <summary>
-		/// With disposing true, btm releases the designer component container, and base disposal
+		/// With disposing true, DisposeComponents releases the component container, and base disposal
 		/// runs in finally even if that throws. With false, only base disposal runs, because
 		/// managed members must not be touched from a finalizer.
 		/// </summary>
@@ -196,7 +196,7 @@ namespace EasyControl
 		{
 			if (disposing) {
 				try {
-					this.btm ();
+					this.DisposeComponents ();
 				} finally {
 					base.Dispose (true);
 				}
