@@ -192,7 +192,7 @@ namespace EasyControl
 		/// runs in finally even if that throws. With false, only base disposal runs, because
 		/// managed members must not be touched from a finalizer.
 		/// </summary>
-		protected override void Dispose ([System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+		protected override void Dispose (bool disposing)
 		{
 			if (disposing) {
 				try {
