@@ -1284,9 +1284,8 @@ namespace EasyControl
         /// </summary>
         void btnCancel_Click(object sender, System.EventArgs e)
         {
-            string sendData = "";
             RS232.flagConfigData = 0;
-            RS232.send_data(ClassData.CS_ALL, sendData);//CS_ALL
+            RS232.send_data(ClassData.CS_ALL, "");//CS_ALL
             this.Close();
         }
         private void tabGlobalSettings_Click(object sender, System.EventArgs e)
@@ -1320,13 +1319,11 @@ namespace EasyControl
         /// </summary>
         private void tabGlobalSettings_Enter(object sender, System.EventArgs e)
         {
-            string sendData = "";
-
-            this.txtDeviceDescription1.Text = sendData;
+            this.txtDeviceDescription1.Text = "";
             this.txtDeviceDescription2.Text = "";
             this.txtDeviceDescription3.Text = "";
 
-            RS232.send_data((int)Commands.CS_DEVICE_DESC, sendData);
+            RS232.send_data((int)Commands.CS_DEVICE_DESC, "");
             RS232.cmd = (int)Commands.CS_DESC;
         }
 
@@ -1336,14 +1333,12 @@ namespace EasyControl
         /// </summary>
         private void tabCalibration_Enter(object sender, System.EventArgs e)
         {
-            string sendData = "";
-
-            this.txtConfigCalibDate.Text = sendData;
+            this.txtConfigCalibDate.Text = "";
             this.txtDeviceName.Text = "";
             this.txtSerial.Text = "";
             this.txtSWVersion.Text = "";
 
-            RS232.send_data((int)Commands.CS_DEVICE_DESC, sendData);
+            RS232.send_data((int)Commands.CS_DEVICE_DESC, "");
             RS232.cmd = (int)Commands.CS_CALIB;
         }
 
@@ -1353,9 +1348,7 @@ namespace EasyControl
         /// </summary>
         private void tabSetup_Enter(object sender, System.EventArgs e)
         {
-            String sendData = "";
-
-            this.txtConfigAnalogMode.Text = sendData;
+            this.txtConfigAnalogMode.Text = "";
 
             this.txtConfigCalibDate.Text = "";
             this.txtConfigCutOff.Text = "";
@@ -1374,7 +1367,7 @@ namespace EasyControl
             this.txtConfigSwitchHyst.Text = "";
             this.txtConfigSwitchMode.Text = "";
 
-            RS232.send_data((int)Commands.CS_DEVICE_DESC, sendData);
+            RS232.send_data((int)Commands.CS_DEVICE_DESC, "");
             RS232.cmd = (int)Commands.CS_SETUP;
 
 
