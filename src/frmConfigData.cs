@@ -1390,11 +1390,6 @@ namespace EasyControl
 
         private void menueSaveData_Click(object sender, System.EventArgs e)
         {
-            // This format object is not passed to any write call below, so the decimal handling in
-            // the file depends only on the explicit Replace calls.
-            System.Globalization.NumberFormatInfo nfi = new System.Globalization.NumberFormatInfo();
-            nfi.CurrencyGroupSeparator = ".";
-
             if (saveData.ShowDialog() == DialogResult.OK)
             {
                
