@@ -1642,8 +1642,8 @@ namespace EasyControl
                 
                 // This row holds the "Linearization On/Off" value and is loaded without any
                 // decimal conversion, matching the writer.
-                string[] arr89 = sr.ReadLine().Split(seperator.ToCharArray());
-                this.txtConfigLinOnOff.Text = arr89[1];
+                string[] arrLinOnOff = sr.ReadLine().Split(seperator.ToCharArray());
+                this.txtConfigLinOnOff.Text = arrLinOnOff[1];
                 // This skips the "Frequency,Error" column heading row written before the ten
                 // linearisation points.
                 sLine = sr.ReadLine();
