@@ -75,8 +75,8 @@ namespace EasyControl
 		/// the reply for this tick is handled.
 		/// </summary>
 		public void valuesTimer_Tick(object sender, EventArgs e) {
-            EasyControl.RS232.send_data(12359u, "");
-            EasyControl.RS232.cmd = 12348;
+            RS232.send_data(12359u, "");
+            RS232.cmd = 12348;
         }
 	
 		private void DisposeComponents(){
@@ -470,31 +470,31 @@ namespace EasyControl
             if (stringa.CompareTo("0000") == 0)
 			{
 				dec_point = 1;
-				EasyControl.RS232.setTxBuffer(1,7);
-                EasyControl.RS232.send_data(12383u, reason);
+				RS232.setTxBuffer(1,7);
+                RS232.send_data(12383u, reason);
 			}
 			else if (stringa.CompareTo("000.0") == 0)
 			{
 				dec_point = 2;
-				EasyControl.RS232.setTxBuffer(2,7);
-                EasyControl.RS232.send_data(12383u, reason);
+				RS232.setTxBuffer(2,7);
+                RS232.send_data(12383u, reason);
 			}
             else if (stringa.CompareTo("00.00") == 0)
 			{
                 dec_point = 3;
-				EasyControl.RS232.setTxBuffer(3,7);
-                EasyControl.RS232.send_data(12383u, reason);
+				RS232.setTxBuffer(3,7);
+                RS232.send_data(12383u, reason);
 			}
             else if (stringa.CompareTo("0.000") == 0)
 			{
                 dec_point = 4;
-				EasyControl.RS232.setTxBuffer(4,7);
-                EasyControl.RS232.send_data(12383u, reason);
+				RS232.setTxBuffer(4,7);
+                RS232.send_data(12383u, reason);
 			}
 			else
 			{
                 System.Windows.Forms.MessageBox.Show("Warning: input error");
-                EasyControl.RS232.send_data(12384u, reason);
+                RS232.send_data(12384u, reason);
 			}
 		}
 
@@ -504,15 +504,15 @@ namespace EasyControl
 			string reason = "";
             // Maximum 255 and minimum 0 keep the value within a byte. The default of 5 is sent
             // unless the user changes it.
-            EasyControl.RS232.setTxBuffer(Convert.ToByte(numFlowFilter.Value), 7);
-            EasyControl.RS232.send_data(12385u, reason);
+            RS232.setTxBuffer(Convert.ToByte(numFlowFilter.Value), 7);
+            RS232.send_data(12385u, reason);
         }
 
 
 		//Resetta il total
 		private void btnTotalReset_Click(object sender, EventArgs e)
 		{
-            EasyControl.RS232.send_data(12387u, "");
+            RS232.send_data(12387u, "");
 		}
 
 		//Abilita/disabilita totalizzatore e funzione di reset
@@ -524,14 +524,14 @@ namespace EasyControl
 			if(chkKeyReset.Checked == false){
 				//disabilita total
 				btnTotalReset.Enabled = false;
-				EasyControl.RS232.setTxBuffer(0,7);
-                EasyControl.RS232.send_data(12388u, reason);
+				RS232.setTxBuffer(0,7);
+                RS232.send_data(12388u, reason);
 			}
 			else{
 				//abilita total
 				btnTotalReset.Enabled = true;
-				EasyControl.RS232.setTxBuffer(1,7);
-                EasyControl.RS232.send_data(12388u, reason);
+				RS232.setTxBuffer(1,7);
+                RS232.send_data(12388u, reason);
 			}
 		}
 
@@ -541,7 +541,7 @@ namespace EasyControl
         /// </summary>
         private void frmDisplay_FormClosed(object sender, FormClosedEventArgs e)
         {
-            EasyControl.RS232.send_data(12343u, "");
+            RS232.send_data(12343u, "");
             this.valuesTimer.Stop();
         }
 
