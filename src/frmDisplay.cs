@@ -75,8 +75,8 @@ namespace EasyControl
 		/// the reply for this tick is handled.
 		/// </summary>
 		public void valuesTimer_Tick(object sender, EventArgs e) {
-            RS232.send_data(12359u, "");
-            RS232.cmd = 12348;
+            RS232.send_data(RS232.COM_MODE_SET_1, "");
+            RS232.cmd = RS232.GET_FLOW;
         }
 	
 		private void DisposeComponents(){
@@ -471,30 +471,30 @@ namespace EasyControl
 			{
 				dec_point = 1;
 				RS232.setTxBuffer(1,7);
-                RS232.send_data(12383u, reason);
+                RS232.send_data(RS232.FLOW_DP_SET, reason);
 			}
 			else if (stringa.CompareTo("000.0") == 0)
 			{
 				dec_point = 2;
 				RS232.setTxBuffer(2,7);
-                RS232.send_data(12383u, reason);
+                RS232.send_data(RS232.FLOW_DP_SET, reason);
 			}
             else if (stringa.CompareTo("00.00") == 0)
 			{
                 dec_point = 3;
 				RS232.setTxBuffer(3,7);
-                RS232.send_data(12383u, reason);
+                RS232.send_data(RS232.FLOW_DP_SET, reason);
 			}
             else if (stringa.CompareTo("0.000") == 0)
 			{
                 dec_point = 4;
 				RS232.setTxBuffer(4,7);
-                RS232.send_data(12383u, reason);
+                RS232.send_data(RS232.FLOW_DP_SET, reason);
 			}
 			else
 			{
                 System.Windows.Forms.MessageBox.Show("Warning: input error");
-                RS232.send_data(12384u, reason);
+                RS232.send_data(RS232.FLOW_DP_GET, reason);
 			}
 		}
 
@@ -505,14 +505,14 @@ namespace EasyControl
             // Maximum 255 and minimum 0 keep the value within a byte. The default of 5 is sent
             // unless the user changes it.
             RS232.setTxBuffer(Convert.ToByte(numFlowFilter.Value), 7);
-            RS232.send_data(12385u, reason);
+            RS232.send_data(RS232.FLOW_FILTER_SET, reason);
         }
 
 
 		//Resetta il total
 		private void btnTotalReset_Click(object sender, EventArgs e)
 		{
-            RS232.send_data(12387u, "");
+            RS232.send_data(RS232.RESET_TOTAL, "");
 		}
 
 		//Abilita/disabilita totalizzatore e funzione di reset
@@ -525,13 +525,13 @@ namespace EasyControl
 				//disabilita total
 				btnTotalReset.Enabled = false;
 				RS232.setTxBuffer(0,7);
-                RS232.send_data(12388u, reason);
+                RS232.send_data(RS232.KEY_RESET_SET, reason);
 			}
 			else{
 				//abilita total
 				btnTotalReset.Enabled = true;
 				RS232.setTxBuffer(1,7);
-                RS232.send_data(12388u, reason);
+                RS232.send_data(RS232.KEY_RESET_SET, reason);
 			}
 		}
 
@@ -541,7 +541,7 @@ namespace EasyControl
         /// </summary>
         private void frmDisplay_FormClosed(object sender, FormClosedEventArgs e)
         {
-            RS232.send_data(12343u, "");
+            RS232.send_data(RS232.COM_MODE_RESET, "");
             this.valuesTimer.Stop();
         }
 
