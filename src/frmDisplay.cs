@@ -470,25 +470,25 @@ namespace EasyControl
             if (stringa.CompareTo("0000") == 0)
 			{
 				dec_point = 1;
-				RS232.setTxBuffer(1,7);
+				RS232.setTxBuffer(1, RS232.DATA_BYTE0);
                 RS232.send_data(RS232.FLOW_DP_SET, reason);
 			}
 			else if (stringa.CompareTo("000.0") == 0)
 			{
 				dec_point = 2;
-				RS232.setTxBuffer(2,7);
+				RS232.setTxBuffer(2, RS232.DATA_BYTE0);
                 RS232.send_data(RS232.FLOW_DP_SET, reason);
 			}
             else if (stringa.CompareTo("00.00") == 0)
 			{
                 dec_point = 3;
-				RS232.setTxBuffer(3,7);
+				RS232.setTxBuffer(3, RS232.DATA_BYTE0);
                 RS232.send_data(RS232.FLOW_DP_SET, reason);
 			}
             else if (stringa.CompareTo("0.000") == 0)
 			{
                 dec_point = 4;
-				RS232.setTxBuffer(4,7);
+				RS232.setTxBuffer(4, RS232.DATA_BYTE0);
                 RS232.send_data(RS232.FLOW_DP_SET, reason);
 			}
 			else
@@ -504,7 +504,7 @@ namespace EasyControl
 			string reason = "";
             // Maximum 255 and minimum 0 keep the value within a byte. The default of 5 is sent
             // unless the user changes it.
-            RS232.setTxBuffer(Convert.ToByte(numFlowFilter.Value), 7);
+            RS232.setTxBuffer(Convert.ToByte(numFlowFilter.Value), RS232.DATA_BYTE0);
             RS232.send_data(RS232.FLOW_FILTER_SET, reason);
         }
 
@@ -524,13 +524,13 @@ namespace EasyControl
 			if(chkKeyReset.Checked == false){
 				//disabilita total
 				btnTotalReset.Enabled = false;
-				RS232.setTxBuffer(0,7);
+				RS232.setTxBuffer(0, RS232.DATA_BYTE0);
                 RS232.send_data(RS232.KEY_RESET_SET, reason);
 			}
 			else{
 				//abilita total
 				btnTotalReset.Enabled = true;
-				RS232.setTxBuffer(1,7);
+				RS232.setTxBuffer(1, RS232.DATA_BYTE0);
                 RS232.send_data(RS232.KEY_RESET_SET, reason);
 			}
 		}
