@@ -461,7 +461,6 @@ namespace EasyControl
 		//Cambia il punto decimale del flow
 		private void btnFlowDecPoint_Click(object sender, EventArgs e)
 		{
-			string reason = "";
 			string stringa = this.mtxtFlowDecPoint.Text;
 
             // The match is exact on the mask text. The four layouts map to dec_point 1 to 4, and
@@ -471,41 +470,40 @@ namespace EasyControl
 			{
 				dec_point = 1;
 				RS232.setTxBuffer(1, RS232.DATA_BYTE0);
-                RS232.send_data(RS232.FLOW_DP_SET, reason);
+                RS232.send_data(RS232.FLOW_DP_SET, "");
 			}
 			else if (stringa.CompareTo("000.0") == 0)
 			{
 				dec_point = 2;
 				RS232.setTxBuffer(2, RS232.DATA_BYTE0);
-                RS232.send_data(RS232.FLOW_DP_SET, reason);
+                RS232.send_data(RS232.FLOW_DP_SET, "");
 			}
             else if (stringa.CompareTo("00.00") == 0)
 			{
                 dec_point = 3;
 				RS232.setTxBuffer(3, RS232.DATA_BYTE0);
-                RS232.send_data(RS232.FLOW_DP_SET, reason);
+                RS232.send_data(RS232.FLOW_DP_SET, "");
 			}
             else if (stringa.CompareTo("0.000") == 0)
 			{
                 dec_point = 4;
 				RS232.setTxBuffer(4, RS232.DATA_BYTE0);
-                RS232.send_data(RS232.FLOW_DP_SET, reason);
+                RS232.send_data(RS232.FLOW_DP_SET, "");
 			}
 			else
 			{
                 System.Windows.Forms.MessageBox.Show("Warning: input error");
-                RS232.send_data(RS232.FLOW_DP_GET, reason);
+                RS232.send_data(RS232.FLOW_DP_GET, "");
 			}
 		}
 
 		//Cambia il filtro sul flow
 		private void btnFlowFilter_Click(object sender, EventArgs e)
 		{
-			string reason = "";
             // Maximum 255 and minimum 0 keep the value within a byte. The default of 5 is sent
             // unless the user changes it.
             RS232.setTxBuffer(Convert.ToByte(numFlowFilter.Value), RS232.DATA_BYTE0);
-            RS232.send_data(RS232.FLOW_FILTER_SET, reason);
+            RS232.send_data(RS232.FLOW_FILTER_SET, "");
         }
 
 
@@ -518,20 +516,19 @@ namespace EasyControl
 		//Abilita/disabilita totalizzatore e funzione di reset
 		private void chkKeyReset_CheckedChanged(object sender, EventArgs e)
 		{
-			string reason = "";
 			// The unchecked state sends 0 and the checked state sends 1 with the same command. The
 			// reset button is enabled only while the box is checked.
 			if(chkKeyReset.Checked == false){
 				//disabilita total
 				btnTotalReset.Enabled = false;
 				RS232.setTxBuffer(0, RS232.DATA_BYTE0);
-                RS232.send_data(RS232.KEY_RESET_SET, reason);
+                RS232.send_data(RS232.KEY_RESET_SET, "");
 			}
 			else{
 				//abilita total
 				btnTotalReset.Enabled = true;
 				RS232.setTxBuffer(1, RS232.DATA_BYTE0);
-                RS232.send_data(RS232.KEY_RESET_SET, reason);
+                RS232.send_data(RS232.KEY_RESET_SET, "");
 			}
 		}
 
