@@ -125,7 +125,7 @@ namespace EasyControl
             this.progressKfactorStore.Maximum = 4;
             this.progressKfactorStore.Value = 1;
             this.progressKfactorStore.Step = 1;
-            RS232.send_data(0x304b, tbn);
+            RS232.send_data(RS232.KFACTOR_FLOWDIM_SET, tbn);
         }
 
         public void closeLinStoreForm()
@@ -367,7 +367,7 @@ namespace EasyControl
         private void btnCancel_Click(object sender, EventArgs e)
         {
             // The command is sent before closing, while the form still exists.
-            RS232.send_data(0x3037, "");
+            RS232.send_data(RS232.COM_MODE_RESET, "");
             base.Close();
         }
 
@@ -393,7 +393,7 @@ namespace EasyControl
             string tbn = "";
             // The flag is set before sending, so it is already in place when send_data runs.
             RS232.flagSetupMask = 1;
-            RS232.send_data(0x304c, tbn);
+            RS232.send_data(RS232.KFACTOR_FLOWDIM_GET, tbn);
             // This blocks until the setup dialog closes, and only then does this form close.
             this._frmSetupRENRORIX.ShowDialog(this);
             base.Close();
@@ -625,7 +625,7 @@ namespace EasyControl
             this.progressConfigStore.Maximum = 0x24;
             this.progressConfigStore.Value = 1;
             this.progressConfigStore.Step = 1;
-            RS232.send_data(0x313d, tbn);
+            RS232.send_data(RS232.DEVICE_DESCR_1_SET_1, tbn);
         }
 
         /// <summary>
