@@ -117,7 +117,6 @@ namespace EasyControl
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            string tbn = "";
             this.progressKfactorStore.Visible = true;
             // Minimum is set before Value, because Value must stay inside the range. With a range
             // of 1 to 4 and step 1, three steps fill the bar.
@@ -125,7 +124,7 @@ namespace EasyControl
             this.progressKfactorStore.Maximum = 4;
             this.progressKfactorStore.Value = 1;
             this.progressKfactorStore.Step = 1;
-            RS232.send_data(RS232.KFACTOR_FLOWDIM_SET, tbn);
+            RS232.send_data(RS232.KFACTOR_FLOWDIM_SET, "");
         }
 
         public void closeLinStoreForm()
@@ -390,10 +389,9 @@ namespace EasyControl
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            string tbn = "";
             // The flag is set before sending, so it is already in place when send_data runs.
             RS232.flagSetupMask = 1;
-            RS232.send_data(RS232.KFACTOR_FLOWDIM_GET, tbn);
+            RS232.send_data(RS232.KFACTOR_FLOWDIM_GET, "");
             // This blocks until the setup dialog closes, and only then does this form close.
             this._frmSetupRENRORIX.ShowDialog(this);
             base.Close();
@@ -618,14 +616,13 @@ namespace EasyControl
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            string tbn = "";
             this.progressConfigStore.Visible = true;
             this.progressConfigStore.Minimum = 1;
             // A range of 1 to 36 (0x24) with step 1 means 35 steps fill the bar.
             this.progressConfigStore.Maximum = 0x24;
             this.progressConfigStore.Value = 1;
             this.progressConfigStore.Step = 1;
-            RS232.send_data(RS232.DEVICE_DESCR_1_SET_1, tbn);
+            RS232.send_data(RS232.DEVICE_DESCR_1_SET_1, "");
         }
 
         /// <summary>
