@@ -81,8 +81,8 @@ namespace EasyControl
 
         private void graphTimer_Tick(object sender, EventArgs e)
         {
-            RS232.send_data(0x3047, "");
-            RS232.cmd = 0x303A;
+            RS232.send_data(RS232.COM_MODE_SET_1, "");
+            RS232.cmd = RS232.GET_FREQ;
         }
 
         private void btnReturn_Click(object sender, EventArgs e)
@@ -93,7 +93,7 @@ namespace EasyControl
 
         private void frmMeasure_FormClosed(object sender, FormClosedEventArgs e)
         {
-            RS232.send_data(0x3037, "");
+            RS232.send_data(RS232.COM_MODE_RESET, "");
             this.measureTimer.Stop();
             this.graphTimer.Stop();
         }
