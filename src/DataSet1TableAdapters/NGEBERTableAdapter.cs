@@ -583,14 +583,13 @@ namespace EasyControl.DataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Fill(DataSet1.NGEBERDataTable dataTable) {
-            bool temp = true;
             // InitAdapter never sets a SelectCommand. Fill and GetData must assign it before
             // calling Adapter.Fill, otherwise the adapter has no query to run.
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            // temp is always true, so this test is simply ClearBeforeFill. When ClearBeforeFill is
+            // When ClearBeforeFill is
             // set to false, the fetched rows are added to the rows already in the table instead of
             // replacing them.
-            if ((ClearBeforeFill == temp)) {
+            if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
             // The returned count is the number of rows the adapter added to or refreshed in the
