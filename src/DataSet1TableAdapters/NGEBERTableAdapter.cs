@@ -672,11 +672,10 @@ namespace EasyControl.DataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, true)]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Insert(string DATUM, string KUNDE, string AUFTRAG, string TYP, string BEZEICHNG, string AUFNEHMER, string NUMMER, global::System.Nullable<decimal> BEREICH_U, global::System.Nullable<decimal> BEREICH_O, global::System.Nullable<decimal> VISKOSI, string PRUFER, global::System.Nullable<decimal> VOLUMEN, global::System.Nullable<decimal> FREQ1, global::System.Nullable<decimal> FREQ2, global::System.Nullable<decimal> FREQ3, global::System.Nullable<decimal> FREQ4, global::System.Nullable<decimal> FREQ5, global::System.Nullable<decimal> FREQ6, global::System.Nullable<decimal> FREQ7, global::System.Nullable<decimal> FREQ8, global::System.Nullable<decimal> FREQ9, global::System.Nullable<decimal> FREQ10, global::System.Nullable<decimal> FREQ11, global::System.Nullable<decimal> FREQ12, global::System.Nullable<decimal> FREQ13, global::System.Nullable<decimal> FREQ14, global::System.Nullable<decimal> FREQ15, global::System.Nullable<decimal> FREQ16, global::System.Nullable<decimal> FREQ17, global::System.Nullable<decimal> FREQ18, global::System.Nullable<decimal> FREQ19, global::System.Nullable<decimal> FREQ20, global::System.Nullable<decimal> KF1, global::System.Nullable<decimal> KF2, global::System.Nullable<decimal> KF3, global::System.Nullable<decimal> KF4, global::System.Nullable<decimal> KF5, global::System.Nullable<decimal> KF6, global::System.Nullable<decimal> KF7, global::System.Nullable<decimal> KF8, global::System.Nullable<decimal> KF9, global::System.Nullable<decimal> KF10, global::System.Nullable<decimal> KF11, global::System.Nullable<decimal> KF12, global::System.Nullable<decimal> KF13, global::System.Nullable<decimal> KF14, global::System.Nullable<decimal> KF15, global::System.Nullable<decimal> KF16, global::System.Nullable<decimal> KF17, global::System.Nullable<decimal> KF18, global::System.Nullable<decimal> KF19, global::System.Nullable<decimal> KF20, global::System.Nullable<decimal> ANZEIGE, string DIMENSION, global::System.Nullable<decimal> DICHTE, global::System.Nullable<decimal> DURCHGANG) {
-            // isnull is always true, so each "HasValue == isnull" test below passes exactly when
+            // Each "HasValue == true" test below passes exactly when
             // the nullable argument carries a value. A value goes into the parameter as a decimal,
             // and a null argument becomes DBNull.Value. Example: VISKOSI = 12.5m stores 12.5, and
             // VISKOSI = null stores a database NULL.
-            bool isnull = true;
             if ((DATUM == null)) {
                 // Insert fills parameters by position, not by name, so index 0 must stay DATUM and
                 // index 55 must stay DURCHGANG. The positions come from the order of the
@@ -727,7 +726,7 @@ namespace EasyControl.DataSet1TableAdapters {
             else {
                 this.Adapter.InsertCommand.Parameters[6].Value = ((string)(NUMMER));
             }
-            if ((BEREICH_U.HasValue == isnull)) {
+            if ((BEREICH_U.HasValue == true)) {
                 // The cast only unwraps the nullable and never changes the value. Because of the
                 // HasValue test above, .Value is never read on a null argument.
                 this.Adapter.InsertCommand.Parameters[7].Value = ((decimal)(BEREICH_U.Value));
@@ -735,13 +734,13 @@ namespace EasyControl.DataSet1TableAdapters {
             else {
                 this.Adapter.InsertCommand.Parameters[7].Value = global::System.DBNull.Value;
             }
-            if ((BEREICH_O.HasValue == isnull)) {
+            if ((BEREICH_O.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[8].Value = ((decimal)(BEREICH_O.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
-            if ((VISKOSI.HasValue == isnull)) {
+            if ((VISKOSI.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[9].Value = ((decimal)(VISKOSI.Value));
             }
             else {
@@ -753,253 +752,253 @@ namespace EasyControl.DataSet1TableAdapters {
             else {
                 this.Adapter.InsertCommand.Parameters[10].Value = ((string)(PRUFER));
             }
-            if ((VOLUMEN.HasValue == isnull)) {
+            if ((VOLUMEN.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[11].Value = ((decimal)(VOLUMEN.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[11].Value = global::System.DBNull.Value;
             }
-            if ((FREQ1.HasValue == isnull)) {
+            if ((FREQ1.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[12].Value = ((decimal)(FREQ1.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[12].Value = global::System.DBNull.Value;
             }
-            if ((FREQ2.HasValue == isnull)) {
+            if ((FREQ2.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[13].Value = ((decimal)(FREQ2.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[13].Value = global::System.DBNull.Value;
             }
-            if ((FREQ3.HasValue == isnull)) {
+            if ((FREQ3.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[14].Value = ((decimal)(FREQ3.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[14].Value = global::System.DBNull.Value;
             }
-            if ((FREQ4.HasValue == isnull)) {
+            if ((FREQ4.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[15].Value = ((decimal)(FREQ4.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[15].Value = global::System.DBNull.Value;
             }
-            if ((FREQ5.HasValue == isnull)) {
+            if ((FREQ5.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[16].Value = ((decimal)(FREQ5.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[16].Value = global::System.DBNull.Value;
             }
-            if ((FREQ6.HasValue == isnull)) {
+            if ((FREQ6.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[17].Value = ((decimal)(FREQ6.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[17].Value = global::System.DBNull.Value;
             }
-            if ((FREQ7.HasValue == isnull)) {
+            if ((FREQ7.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[18].Value = ((decimal)(FREQ7.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[18].Value = global::System.DBNull.Value;
             }
-            if ((FREQ8.HasValue == isnull)) {
+            if ((FREQ8.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[19].Value = ((decimal)(FREQ8.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[19].Value = global::System.DBNull.Value;
             }
-            if ((FREQ9.HasValue == isnull)) {
+            if ((FREQ9.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[20].Value = ((decimal)(FREQ9.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[20].Value = global::System.DBNull.Value;
             }
-            if ((FREQ10.HasValue == isnull)) {
+            if ((FREQ10.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[21].Value = ((decimal)(FREQ10.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[21].Value = global::System.DBNull.Value;
             }
-            if ((FREQ11.HasValue == isnull)) {
+            if ((FREQ11.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[22].Value = ((decimal)(FREQ11.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[22].Value = global::System.DBNull.Value;
             }
-            if ((FREQ12.HasValue == isnull)) {
+            if ((FREQ12.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[23].Value = ((decimal)(FREQ12.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[23].Value = global::System.DBNull.Value;
             }
-            if ((FREQ13.HasValue == isnull)) {
+            if ((FREQ13.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[24].Value = ((decimal)(FREQ13.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[24].Value = global::System.DBNull.Value;
             }
-            if ((FREQ14.HasValue == isnull)) {
+            if ((FREQ14.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[25].Value = ((decimal)(FREQ14.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[25].Value = global::System.DBNull.Value;
             }
-            if ((FREQ15.HasValue == isnull)) {
+            if ((FREQ15.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[26].Value = ((decimal)(FREQ15.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[26].Value = global::System.DBNull.Value;
             }
-            if ((FREQ16.HasValue == isnull)) {
+            if ((FREQ16.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[27].Value = ((decimal)(FREQ16.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[27].Value = global::System.DBNull.Value;
             }
-            if ((FREQ17.HasValue == isnull)) {
+            if ((FREQ17.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[28].Value = ((decimal)(FREQ17.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[28].Value = global::System.DBNull.Value;
             }
-            if ((FREQ18.HasValue == isnull)) {
+            if ((FREQ18.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[29].Value = ((decimal)(FREQ18.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[29].Value = global::System.DBNull.Value;
             }
-            if ((FREQ19.HasValue == isnull)) {
+            if ((FREQ19.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[30].Value = ((decimal)(FREQ19.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[30].Value = global::System.DBNull.Value;
             }
-            if ((FREQ20.HasValue == isnull)) {
+            if ((FREQ20.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[31].Value = ((decimal)(FREQ20.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[31].Value = global::System.DBNull.Value;
             }
-            if ((KF1.HasValue == isnull)) {
+            if ((KF1.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[32].Value = ((decimal)(KF1.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[32].Value = global::System.DBNull.Value;
             }
-            if ((KF2.HasValue == isnull)) {
+            if ((KF2.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[33].Value = ((decimal)(KF2.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[33].Value = global::System.DBNull.Value;
             }
-            if ((KF3.HasValue == isnull)) {
+            if ((KF3.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[34].Value = ((decimal)(KF3.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[34].Value = global::System.DBNull.Value;
             }
-            if ((KF4.HasValue == isnull)) {
+            if ((KF4.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[35].Value = ((decimal)(KF4.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[35].Value = global::System.DBNull.Value;
             }
-            if ((KF5.HasValue == isnull)) {
+            if ((KF5.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[36].Value = ((decimal)(KF5.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[36].Value = global::System.DBNull.Value;
             }
-            if ((KF6.HasValue == isnull)) {
+            if ((KF6.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[37].Value = ((decimal)(KF6.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[37].Value = global::System.DBNull.Value;
             }
-            if ((KF7.HasValue == isnull)) {
+            if ((KF7.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[38].Value = ((decimal)(KF7.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[38].Value = global::System.DBNull.Value;
             }
-            if ((KF8.HasValue == isnull)) {
+            if ((KF8.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[39].Value = ((decimal)(KF8.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[39].Value = global::System.DBNull.Value;
             }
-            if ((KF9.HasValue == isnull)) {
+            if ((KF9.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[40].Value = ((decimal)(KF9.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[40].Value = global::System.DBNull.Value;
             }
-            if ((KF10.HasValue == isnull)) {
+            if ((KF10.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[41].Value = ((decimal)(KF10.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[41].Value = global::System.DBNull.Value;
             }
-            if ((KF11.HasValue == isnull)) {
+            if ((KF11.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[42].Value = ((decimal)(KF11.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[42].Value = global::System.DBNull.Value;
             }
-            if ((KF12.HasValue == isnull)) {
+            if ((KF12.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[43].Value = ((decimal)(KF12.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[43].Value = global::System.DBNull.Value;
             }
-            if ((KF13.HasValue == isnull)) {
+            if ((KF13.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[44].Value = ((decimal)(KF13.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[44].Value = global::System.DBNull.Value;
             }
-            if ((KF14.HasValue == isnull)) {
+            if ((KF14.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[45].Value = ((decimal)(KF14.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[45].Value = global::System.DBNull.Value;
             }
-            if ((KF15.HasValue == isnull)) {
+            if ((KF15.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[46].Value = ((decimal)(KF15.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[46].Value = global::System.DBNull.Value;
             }
-            if ((KF16.HasValue == isnull)) {
+            if ((KF16.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[47].Value = ((decimal)(KF16.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[47].Value = global::System.DBNull.Value;
             }
-            if ((KF17.HasValue == isnull)) {
+            if ((KF17.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[48].Value = ((decimal)(KF17.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[48].Value = global::System.DBNull.Value;
             }
-            if ((KF18.HasValue == isnull)) {
+            if ((KF18.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[49].Value = ((decimal)(KF18.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[49].Value = global::System.DBNull.Value;
             }
-            if ((KF19.HasValue == isnull)) {
+            if ((KF19.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[50].Value = ((decimal)(KF19.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[50].Value = global::System.DBNull.Value;
             }
-            if ((KF20.HasValue == isnull)) {
+            if ((KF20.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[51].Value = ((decimal)(KF20.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[51].Value = global::System.DBNull.Value;
             }
-            if ((ANZEIGE.HasValue == isnull)) {
+            if ((ANZEIGE.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[52].Value = ((decimal)(ANZEIGE.Value));
             }
             else {
@@ -1013,13 +1012,13 @@ namespace EasyControl.DataSet1TableAdapters {
             else {
                 this.Adapter.InsertCommand.Parameters[53].Value = ((string)(DIMENSION));
             }
-            if ((DICHTE.HasValue == isnull)) {
+            if ((DICHTE.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[54].Value = ((decimal)(DICHTE.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[54].Value = global::System.DBNull.Value;
             }
-            if ((DURCHGANG.HasValue == isnull)) {
+            if ((DURCHGANG.HasValue == true)) {
                 this.Adapter.InsertCommand.Parameters[55].Value = ((decimal)(DURCHGANG.Value));
             }
             else {
