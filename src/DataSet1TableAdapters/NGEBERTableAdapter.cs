@@ -635,9 +635,8 @@ namespace EasyControl.DataSet1TableAdapters {
         public virtual int Update(global::System.Data.DataRow dataRow) {
             // A single row is wrapped in a one-element array so that it can go through the same
             // Adapter.Update path as the array overload.
-            global::System.Data.DataRow[] dataRows = new global::System.Data.DataRow[] {
-                    dataRow};
-            return this.Adapter.Update(dataRows);
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                    dataRow});
         }
         
         /// <summary>
