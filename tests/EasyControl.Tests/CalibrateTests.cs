@@ -53,13 +53,13 @@ namespace EasyControl.Tests
                 WhileCalibrateOpen(calibrate =>
                 {
                     var date = Ui.Get<TextBox>(calibrate, "txtCalibrationDate");
-                    Assert.True(Ui.WaitFor(() => date.Text == device.Value(0x313A) + device.Value(0x313C)), date.Text);
+                    Assert.True(Ui.WaitFor(() => date.Text == device.Value(RS232.CALIB_DATE_GET_1) + device.Value(RS232.CALIB_DATE_GET_2)), date.Text);
                     var dac = Ui.Get<TextBox>(calibrate, "txtCurrentDAC");
                     Ui.Call(calibrate, "btnGetCurrentDAC_Click");
                     Assert.True(Ui.WaitFor(() => dac.Text == "3800"), dac.Text);
                     Ui.Get<TextBox>(calibrate, "txtDeviceName").Text = "TESTNAME";
                     Ui.Get<Button>(calibrate, "btnDeviceName").PerformClick();
-                    Assert.True(Ui.WaitFor(() => device.Value(0x3042) == "TESTNAME"), device.Value(0x3042));
+                    Assert.True(Ui.WaitFor(() => device.Value(RS232.DEVICE_GET) == "TESTNAME"), device.Value(RS232.DEVICE_GET));
                 });
                 device.Disconnect();
                 device.Connect();
@@ -67,7 +67,7 @@ namespace EasyControl.Tests
             }
             finally
             {
-                device.SetValue(0x3042, "text", "FLOWMETR");
+                device.SetValue(RS232.DEVICE_GET, "text", "FLOWMETR");
                 device.Disconnect();
                 device.Connect();
             }

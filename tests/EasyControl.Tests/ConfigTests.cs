@@ -76,16 +76,16 @@ namespace EasyControl.Tests
             try
             {
                 Assert.Equal(11, bar.Value);
-                Assert.Equal("Tank farm", device.Value(0x3140));
-                Assert.Equal("Edited de", device.Value(0x3146));
-                Assert.Equal(" 2", device.Value(0x3148));
+                Assert.Equal("Tank farm", device.Value(RS232.DEVICE_DESCR_1_GET_1));
+                Assert.Equal("Edited de", device.Value(RS232.DEVICE_DESCR_2_GET_1));
+                Assert.Equal(" 2", device.Value(RS232.DEVICE_DESCR_2_GET_3));
                 WithConfigData(data => Assert.Equal("Edited description 2", Box(data, "txtDeviceDescription2")));
             }
             finally
             {
-                device.SetValue(0x3146, "text", "Order 471");
-                device.SetValue(0x3147, "text", "1");
-                device.SetValue(0x3148, "bytes", "");
+                device.SetValue(RS232.DEVICE_DESCR_2_GET_1, "text", "Order 471");
+                device.SetValue(RS232.DEVICE_DESCR_2_GET_2, "text", "1");
+                device.SetValue(RS232.DEVICE_DESCR_2_GET_3, "bytes", "");
             }
         }
 

@@ -72,19 +72,19 @@ namespace EasyControl.Tests
                         Assert.Equal(13, Ui.Get<ProgressBar>(store, "progressStore").Value);
                     });
                 });
-                Assert.Equal("0550-1.2", device.Value(0x3735));
-                Assert.Equal("1000+0.0", device.Value(0x373A));
+                Assert.Equal("0550-1.2", device.Value(RS232.GET_LINEAR_FREQ5));
+                Assert.Equal("1000+0.0", device.Value(RS232.GET_LINEAR_FREQ10));
             }
             finally
             {
-                device.SetValue(0x3735, "text", "0500+0.0");
+                device.SetValue(RS232.GET_LINEAR_FREQ5, "text", "0500+0.0");
             }
         }
 
         [Fact]
         public void Linear1_23RejectsAPointOutOfOrderAndRestoresIt()
         {
-            device.SetValue(0x3031, "bytes", "12");
+            device.SetValue(RS232.VERSION, "bytes", "12");
             try
             {
                 device.Disconnect();
@@ -97,16 +97,16 @@ namespace EasyControl.Tests
                     Assert.Equal("The frequency value must be greater as the last value and smaller as the next value",
                         Ui.Message(() => Ui.Get<Button>(linear, "btnFreq2").PerformClick()));
                     Assert.Equal(200, freq2.Value);
-                    Assert.Equal("0200+0.25", device.Value(0x3732));
+                    Assert.Equal("0200+0.25", device.Value(RS232.GET_LINEAR_FREQ2));
                     Ui.Get<NumericUpDown>(linear, "numError2").Value = -1.25m;
                     Ui.Get<Button>(linear, "btnFreq2").PerformClick();
-                    Assert.True(Ui.WaitFor(() => device.Value(0x3732) == "0200-1,3"), device.Value(0x3732));
+                    Assert.True(Ui.WaitFor(() => device.Value(RS232.GET_LINEAR_FREQ2) == "0200-1,3"), device.Value(RS232.GET_LINEAR_FREQ2));
                 });
             }
             finally
             {
-                device.SetValue(0x3732, "text", "0200+0.25");
-                device.SetValue(0x3031, "bytes", "20");
+                device.SetValue(RS232.GET_LINEAR_FREQ2, "text", "0200+0.25");
+                device.SetValue(RS232.VERSION, "bytes", "20");
                 device.Disconnect();
                 device.Connect();
             }

@@ -58,8 +58,8 @@ namespace EasyControl.Tests
         /// </summary>
         private void Setup12(Action<frmSetup> inside)
         {
-            device.SetValue(0x3031, "bytes", "12");
-            device.SetValue(0x3035, "bytes", "04");
+            device.SetValue(RS232.VERSION, "bytes", "12");
+            device.SetValue(RS232.OMODE_GET, "bytes", "04");
             try
             {
                 device.Disconnect();
@@ -77,8 +77,8 @@ namespace EasyControl.Tests
             }
             finally
             {
-                device.SetValue(0x3035, "bytes", "01");
-                device.SetValue(0x3031, "bytes", "20");
+                device.SetValue(RS232.OMODE_GET, "bytes", "01");
+                device.SetValue(RS232.VERSION, "bytes", "20");
                 device.Disconnect();
                 device.Connect();
             }
@@ -110,7 +110,7 @@ namespace EasyControl.Tests
         [Fact]
         public void KFactorStoreKeepsTheNewKFactor()
         {
-            string kept = device.Value(0x304C);
+            string kept = device.Value(RS232.KFACTOR_FLOWDIM_GET);
             try
             {
                 KFactor(k =>
@@ -118,12 +118,12 @@ namespace EasyControl.Tests
                     Ui.Get<NumericUpDown>(k, "numKFactor").Value = 2500.25m;
                     Store<frmKfactorStore>(() => Ui.Call(k, "btnStore_Click"));
                 });
-                Assert.Equal("2500.25 !", device.Value(0x304C));
-                Assert.Equal("0.5", device.Value(0x305E));
+                Assert.Equal("2500.25 !", device.Value(RS232.KFACTOR_FLOWDIM_GET));
+                Assert.Equal("0.5", device.Value(RS232.FREQ_CUT_GET));
             }
             finally
             {
-                device.SetValue(0x304C, "text", kept);
+                device.SetValue(RS232.KFACTOR_FLOWDIM_GET, "text", kept);
             }
         }
 
@@ -161,18 +161,18 @@ namespace EasyControl.Tests
                     var density = Ui.Get<NumericUpDown>(s, "numSpecGrav");
                     density.Value = 5;
                     Assert.Equal("Density out of range", Ui.Message(() => Ui.Call(s, "btnSetupStore_Click")));
-                    Assert.Equal("0.998", device.Value(0x3052));
+                    Assert.Equal("0.998", device.Value(RS232.SPEC_GRAV_GET));
                     density.Value = 1.05m;
                     Store<frmSetupStore>(() => Ui.Call(s, "btnSetupStore_Click"));
                 }, k => Store<frmKfactorStore>(() => Ui.Call(k, "btnStore_Click")));
-                Assert.Equal("1.05", device.Value(0x3052));
-                Assert.Equal("50.0", device.Value(0x304E));
-                Assert.Equal("01", device.Value(0x3035));
-                Assert.Equal("1000.0", device.Value(0x3233));
+                Assert.Equal("1.05", device.Value(RS232.SPEC_GRAV_GET));
+                Assert.Equal("50.0", device.Value(RS232.ANALOG_END_GET));
+                Assert.Equal("01", device.Value(RS232.OMODE_GET));
+                Assert.Equal("1000.0", device.Value(RS232.FSWITCH_GET));
             }
             finally
             {
-                device.SetValue(0x3052, "text", "0.998");
+                device.SetValue(RS232.SPEC_GRAV_GET, "text", "0.998");
             }
         }
 
@@ -202,7 +202,7 @@ namespace EasyControl.Tests
                 Ui.Call(s, "btnModeConfirm_Click");
                 Ui.Call(s, "btnAnalogModeConfirm_Click");
                 Assert.Equal(sent, RS232.TxString);
-                Assert.Equal("04", device.Value(0x3035));
+                Assert.Equal("04", device.Value(RS232.OMODE_GET));
             });
         }
 
@@ -216,7 +216,7 @@ namespace EasyControl.Tests
                     var freq = Ui.Get<NumericUpDown>(s, "numSwitchFreq");
                     freq.Value = 750.25m;
                     Ui.Call(s, "btnSwitchFreq_Click");
-                    Assert.True(Ui.WaitFor(() => device.Value(0x3233) == "750.25"), device.Value(0x3233));
+                    Assert.True(Ui.WaitFor(() => device.Value(RS232.FSWITCH_GET) == "750.25"), device.Value(RS232.FSWITCH_GET));
                     freq.Value = 5;
                     Ui.Call(s, "cmbDigitalModeWT_SelectedIndexChanged");
                     Assert.True(Ui.WaitFor(() => freq.Value == 750.25m), freq.Value.ToString());
@@ -224,7 +224,7 @@ namespace EasyControl.Tests
             }
             finally
             {
-                device.SetValue(0x3233, "text", "1000.0");
+                device.SetValue(RS232.FSWITCH_GET, "text", "1000.0");
             }
         }
     }

@@ -33,7 +33,7 @@ namespace EasyControl.Tests
                 measure = dialog;
                 var freq = Ui.Get<TextBox>(dialog, "txtFreq");
                 Assert.True(Ui.WaitFor(() => freq.Text == "1000,5"), freq.Text);
-                device.SetValue(0x303A, "text", "2000.25");
+                device.SetValue(RS232.GET_FREQ, "text", "2000.25");
                 Assert.True(Ui.WaitFor(() => freq.Text == "2000,25"), freq.Text);
                 Ui.Call(dialog, "btnReturn_Click");
             });
@@ -47,7 +47,7 @@ namespace EasyControl.Tests
             {
                 var flow = Ui.Get<RichTextBox>(dialog, "rtxtFlow");
                 Assert.True(Ui.WaitFor(() => flow.Text == "12,5"), flow.Text);
-                device.SetValue(0x303C, "text", "13.75");
+                device.SetValue(RS232.GET_FLOW, "text", "13.75");
                 Assert.True(Ui.WaitFor(() => flow.Text == "13,75"), flow.Text);
             });
         }
@@ -59,7 +59,7 @@ namespace EasyControl.Tests
         [Fact]
         public void DisplaySettingsAreReadAndWritten()
         {
-            device.SetValue(0x304C, "text", "123.456 \"");
+            device.SetValue(RS232.KFACTOR_FLOWDIM_GET, "text", "123.456 \"");
             Open<frmDisplay>("btnDisplayValues_Click", dialog =>
             {
                 var filter = Ui.Get<NumericUpDown>(dialog, "numFlowFilter");
@@ -71,13 +71,13 @@ namespace EasyControl.Tests
 
                 filter.Value = 9;
                 Ui.Call(dialog, "btnFlowFilter_Click");
-                Assert.True(Ui.WaitFor(() => device.Value(0x3062) == "09"), device.Value(0x3062));
+                Assert.True(Ui.WaitFor(() => device.Value(RS232.FLOW_FILTER_GET) == "09"), device.Value(RS232.FLOW_FILTER_GET));
 
                 decPoint.Text = "00,00";
                 Assert.Equal("Warning: input error", Ui.Message(() => Ui.Call(dialog, "btnFlowDecPoint_Click")));
                 Assert.True(Ui.WaitFor(() => decPoint.Text == "00.00"), decPoint.Text);
             });
-            device.SetValue(0x304C, "text", "123.456 !");
+            device.SetValue(RS232.KFACTOR_FLOWDIM_GET, "text", "123.456 !");
         }
     }
 }
